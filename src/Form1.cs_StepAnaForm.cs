@@ -8,9 +8,8 @@ using System.Drawing.Printing;
 using System.Drawing;
 using System.Data;
 using System.Linq;
+using System.IO;
 using Microsoft.Office.Interop.Excel;
-
-using ExcelIO;
 
 using Application = System.Windows.Forms.Application;
 using Font = System.Drawing.Font;
@@ -181,6 +180,175 @@ namespace Step_Ana.NET
             // Returns one past the last written data row, or 0 when the grid has no current cell
             // and nothing was written.
             return (row);
+        }
+
+        // EXCELファイル出力（ページ1）
+        private void buttonTab1_OutputExcel_Click(object sender, EventArgs e)
+        {
+            OutputExcelCom(File1GridView, chartTab1_Left, tabPage1.Text);
+        }
+
+        // EXCELファイル出力（ページ2）
+        private void buttonTab2_OutputExcel_Click(object sender, EventArgs e)
+        {
+            OutputExcelCom(File2GridView, chartTab2_Left, tabPage2.Text);
+        }
+
+        // EXCELファイル出力（比較ページ）
+        private void buttonTabCmp_OutputExcel_Click_Click(object sender, EventArgs e)
+        {
+            OutputExcelCom(FileCmpGridView, chartTabCmp_Left, tabPageCmp.Text);
+        }
+
+        // EXCELファイル出力（表示ページ）
+        // A page whose own button is disabled by the licence limit writes nothing.
+        private void eXCEL出力ファイルリストチャート画像EToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            switch (tabControlMain.SelectedIndex)
+            {
+                case (int)(TabPage_t.Page1):		// File_Tab1
+                    if (buttonTab1_OutputExcel.Enabled) buttonTab1_OutputExcel_Click(sender, e);
+                    break;
+                case (int)(TabPage_t.Page2):		// Tab2
+                    if (buttonTab2_OutputExcel.Enabled) buttonTab2_OutputExcel_Click(sender, e);
+                    break;
+                case (int)(TabPage_t.CmpPage):		// 比較ページ
+                    if (buttonTabCmp_OutputExcel_Click.Enabled) buttonTabCmp_OutputExcel_Click_Click(sender, e);
+                    break;
+                default:
+                    MessageBox.Show("本機能対象外のページです。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    break;
+            }
+        }
+
+        private void toolStripButton_FileOutEXCEL_Click(object sender, EventArgs e)
+        {
+            eXCEL出力ファイルリストチャート画像EToolStripMenuItem_Click(null, null);
+        }
+
+        // 保存先ファイルの選択
+        private string GetSaveFileName(string fileName, string filter)
+        {
+            SaveFileDialog sfd = new SaveFileDialog();
+            sfd.FileName = fileName;                                    //デフォルトで表示するファイル名
+            sfd.Filter = filter;                                        //[ファイルの種類]に表示される選択肢を指定
+            sfd.Title = "保存先のファイルを選択してください";            //ダイアログのタイトルを指定
+            sfd.RestoreDirectory = true;                                //ダイアログを閉じる前のカレントディレクトリを復元する
+            sfd.OverwritePrompt = true;                                 //上書き保存確認
+            if (sfd.ShowDialog() != DialogResult.OK) return null;
+            return sfd.FileName;
+        }
+
+        // リストの内容とチャート画像をEXCEL形式で保存
+        private void OutputExcelCom(DataGridView dgv, Chart chart, string sheetName)
+        {
+            string path = GetSaveFileName("ファイルリスト.xlsx", "EXCELファイル(*.xlsx)|*.xlsx");
+            if (path == null) return;
+
+            if (!OutputExcelFile(path, dgv, chart, sheetName))
+            {
+                MessageBox.Show("出力するデータがありません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+        }
+
+        // EXCELファイル作成（リストの下にチャート画像を貼り付ける）
+        private bool OutputExcelFile(string path, DataGridView dgv, Chart chart, string sheetName)
+        {
+            Microsoft.Office.Interop.Excel.Application xlsApp = new Microsoft.Office.Interop.Excel.Application();
+            Workbook xlsBook = xlsApp.Workbooks.Add(XlWBATemplate.xlWBATWorksheet);
+            Worksheet xlsSheet = (Worksheet)xlsBook.Worksheets[1];
+
+            // Progress Bar は1行につき1つ進む
+            toolStripProgressBar1.Minimum = 0;
+            toolStripProgressBar1.Maximum = dgv.Rows.Count;
+            toolStripProgressBar1.Value = 0;
+            int row = Output_Excel_DataGridViewOutput(xlsSheet, sheetName, dgv);
+            toolStripProgressBar1.Value = 0;
+
+            if (row != 0)
+            {
+                // チャート画像をクリップボード経由でリストの下に貼り付け
+                using (MemoryStream ms = new MemoryStream())
+                {
+                    chart.SaveImage(ms, ChartImageFormat.Png);
+                    Clipboard.SetImage(Image.FromStream(ms));
+                }
+                xlsSheet.Paste(xlsSheet.Cells[row + 1, 1], Type.Missing);
+                xlsBook.SaveAs(path);
+            }
+            xlsBook.Close(false);
+            xlsApp.Quit();
+            return (row != 0);
+        }
+
+        // ファイルリストをCSV形式で保存（リストの並び順）
+        private void ListSaveCsvCom(DataGridView dgv, object sender, EventArgs e)
+        {
+            if (dgv.Rows.Count == 0)
+            {
+                MessageBox.Show("出力するデータがありません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            string path = GetSaveFileName("ファイルリスト.csv", "CSVファイル(*.csv)|*.csv");
+            if (path == null) return;
+
+            try
+            {
+                ListSaveCsv(dgv, path);
+            }
+            catch (IOException)
+            {
+                MessageBox.Show("保存に失敗しました。（ファイルオープン中など）");
+            }
+        }
+
+        // ヘッダ行と表示順の各行をCSVに書き出す
+        private void ListSaveCsv(DataGridView dgv, string path)
+        {
+            Func<object, string> field = v =>
+            {
+                string str = Convert.ToString(v);
+                // カンマ・引用符を含む項目は引用符で囲む
+                if (str.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) < 0) return str;
+                return "\"" + str.Replace("\"", "\"\"") + "\"";
+            };
+            StringBuilder sb = new StringBuilder();
+            sb.AppendLine(string.Join(",", dgv.Columns.Cast<DataGridViewColumn>().Select(c => field(c.HeaderText))));
+            foreach (DataGridViewRow dgvRow in dgv.Rows)
+            {
+                sb.AppendLine(string.Join(",", dgvRow.Cells.Cast<DataGridViewCell>().Select(c => field(c.Value))));
+            }
+            File.WriteAllText(path, sb.ToString(), Encoding.GetEncoding(932));
+        }
+
+        // 表示ページのチャート画像をPNG形式で保存
+        private void toolStripButton_ChartBmpSave_Click(object sender, EventArgs e)
+        {
+            Chart chart;
+            switch (tabControlMain.SelectedIndex)
+            {
+                case (int)(TabPage_t.Page1):		// File_Tab1
+                    chart = chartTab1_Left;
+                    break;
+                case (int)(TabPage_t.Page2):		// Tab2
+                    chart = chartTab2_Left;
+                    break;
+                case (int)(TabPage_t.CmpPage):		// 比較ページ
+                    chart = chartTabCmp_Left;
+                    break;
+                default:
+                    MessageBox.Show("本機能対象外のページです。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+            }
+            string path = GetSaveFileName("チャート.png", "PNG画像(*.png)|*.png");
+            if (path == null) return;
+            chart.SaveImage(path, ChartImageFormat.Png);
+        }
+
+        // 表示ページのファイルリストをCSV出力
+        private void toolStripButton_FileOutCSV_Click(object sender, EventArgs e)
+        {
+            cSV出力ファイルリストCToolStripMenuItem_Click(sender, e);
         }
 
         // 軸スクロールバーのズームリセットボタン押下時の処理
@@ -492,11 +660,11 @@ namespace Step_Ana.NET
             {
                 // The combo items are added in enum value order. A selected index equals the enum
                 // value only while the enum values run 0, 1, 2 without gaps.
-                case (int)ChartType_t.STACKEDBAR:
+                case (int)ChartType_t.積み上げ横棒グラフ:
                     return SeriesChartType.StackedBar;
-                case (int)ChartType_t.STACKEDCOLUMN:
+                case (int)ChartType_t.積み上げ縦棒グラフ:
                     return SeriesChartType.StackedColumn;
-                case (int)ChartType_t.STACKEDAREA:
+                case (int)ChartType_t.積み上げ面グラフ:
                     return SeriesChartType.StackedArea;
                 // An unknown index falls back to a stacked bar.
                 default:
@@ -513,12 +681,12 @@ namespace Step_Ana.NET
         {
             switch (index)
             {
-                case (int)ChartCmpType_t.BAR:
+                case (int)ChartCmpType_t.横棒グラフ:
                     return SeriesChartType.Bar;
-                case (int)ChartCmpType_t.COLUMN:
+                case (int)ChartCmpType_t.縦棒グラフ:
                     return SeriesChartType.Column;
                 default:
-                    // Any index that is not BAR or COLUMN gives a line chart.
+                    // Any index that is not 横棒グラフ or 縦棒グラフ gives a line chart.
                     return SeriesChartType.Line;
             }
         }

@@ -11,6 +11,11 @@ namespace Step_Ana.NET
 {
     public partial class StepAnaForm : Form
     {
+        private const int EM_SETTABSTOPS = 0x00CB;
+        private const int EM_LINEINDEX = 0x00BB;
+        [DllImport("user32.dll")]
+        private static extern IntPtr SendMessage(IntPtr hWnd, int msg, int wParam, int[] lParam);
+
         /// --------------------------------------------------------------------
         /// <summary>
         ///     コード行とコメントを分割する関数 </summary>
@@ -488,6 +493,113 @@ namespace Step_Ana.NET
             }
         }
 
+        #region Grep検索
+        private void button_Grep_Click(object sender, EventArgs e)
+        {
+            // 検索条件の保存
+            myAppSettings.SaveGrepIgnoreCase(checkBox_GrepIgnoreCase.Checked);
+            myAppSettings.SaveGrepCmtNon(checkBox_GrepCmt.Checked);
+            myAppSettings.SaveGrepCmtRangeNon(checkBox_GrepCmtRange.Checked);
+
+            if (textBox_Grep.Text.Length == 0) {
+                MessageBox.Show("検索する文字列を入力して下さい。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+
+            // ページ１のみ、ページ２のみ、両方
+            if (!radioButton_GrepPage2.Checked) {
+                GrepPage(File1Table, richTextBox_GrepPage1, tabPage1.Text);
+            }
+            if (!radioButton_GrepPage1.Checked) {
+                GrepPage(File2Table, richTextBox_GrepPage2, tabPage2.Text);
+            }
+        }
+
+        /// <summary>
+        /// Writes every hit line of the page's listed files as "path(line):text", the form that
+        /// richTextBox_GrepResultEditorOpen reads back.
+        /// </summary>
+        private void GrepPage(DataTable dTbl, RichTextBox richText, string pageName)
+        {
+            string word = textBox_Grep.Text;
+            // 「大文字・小文字を区別する」
+            StringComparison cmp = checkBox_GrepIgnoreCase.Checked ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
+
+            richText.Clear();
+            if (dTbl.Rows.Count == 0) {
+                MessageBox.Show(pageName + "に登録ファイルがありません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+
+            Regex regex_cmt_1 = null;
+            Regex regex_cmt_2 = null;
+            Regex regex_cmt_s = null;
+            Regex regex_cmt_e = null;
+            GetRegexCmt(ref regex_cmt_1, ref regex_cmt_2, ref regex_cmt_s, ref regex_cmt_e);
+
+            foreach (DataRow dr in dTbl.Rows) {
+                string filepath = dr[8].ToString();
+                string filetype = dr[7].ToString();
+                if ((radioButton_GrepSrcOnly.Checked && filetype != "ｿｰｽﾌｧｲﾙ")
+                 || (radioButton_GrepHeaderOnly.Checked && filetype != "ﾍｯﾀﾞﾌｧｲﾙ")
+                 || !File.Exists(filepath)) {
+                    continue;
+                }
+
+                // ブロックコメントの解析継続フラグは行をまたいで引き継ぐ
+                bool lineContinue = false;
+                int linenum = 0;
+                foreach (string t in File.ReadLines(filepath, Encoding.GetEncoding((int)myAppSettings.ファイルの文字コード))) {
+                    linenum++;
+                    string code = t;
+                    string cmt1 = "";
+                    string cmt2 = "";
+                    string cmt3 = "";
+                    Split_CodeCommentStr(ref code, ref cmt1, ref cmt2, ref cmt3, ref lineContinue,
+                                         regex_cmt_1, regex_cmt_2, regex_cmt_s, regex_cmt_e);
+
+                    if (t.IndexOf(word, cmp) < 0) {
+                        continue;
+                    }
+                    bool inLineCmt  = cmt2.IndexOf(word, cmp) >= 0;
+                    bool inBlockCmt = (cmt1 + cmt3).IndexOf(word, cmp) >= 0;
+                    // コメント内だけの検出を非表示にする
+                    if (code.IndexOf(word, cmp) < 0 && (inLineCmt || inBlockCmt)
+                     && (!inLineCmt || checkBox_GrepCmt.Checked) && (!inBlockCmt || checkBox_GrepCmtRange.Checked)) {
+                        continue;
+                    }
+
+                    richText.SelectionColor = clr_path_f;
+                    richText.AppendText(string.Format("{0}({1}):", filepath, linenum));
+                    richText.SelectionColor = richText.ForeColor;
+                    int pos = 0;
+                    for (int hit = t.IndexOf(word, cmp); hit >= 0; hit = t.IndexOf(word, pos, cmp)) {
+                        richText.AppendText(t.Substring(pos, hit - pos));
+                        richText.SelectionBackColor = clr_searchBack;
+                        richText.AppendText(t.Substring(hit, word.Length));
+                        richText.SelectionBackColor = richText.BackColor;
+                        pos = hit + word.Length;
+                    }
+                    richText.AppendText(t.Substring(pos) + "\r\n");
+                }
+            }
+        }
+
+        private void textBox_Grep_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == Keys.Enter) {
+                button_Grep_Click(sender, e);
+                e.SuppressKeyPress = true;
+            }
+        }
+
+        private void grepToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tabControlMain.SelectedTab = tabPageGrep;
+            textBox_Grep.Focus();
+        }
+        #endregion
+
         #region イベント関数
         private void richTextBox_Grep_KeyDown(object sender, KeyEventArgs e)
         {
@@ -771,9 +883,6 @@ namespace Step_Ana.NET
             dgv.DataSource = dTbl;
             dTbl.AcceptChanges();
 
-            // ProgressType is reset before the Esc test below. Because of this, the Esc branch can
-            // never be reached, and a stopped scan goes to the completion prompt.
-            ProgressType = 0;
             toolStripLabel.Text = "";
             toolStripLabel.Visible = false;
 
@@ -811,6 +920,8 @@ namespace Step_Ana.NET
                     }
                 }
             }
+            // ProgressType is reset only after the Esc test above, so a stopped scan reports the stop.
+            ProgressType = 0;
 
             return ret;
         }

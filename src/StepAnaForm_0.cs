@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
@@ -24,6 +25,25 @@ namespace Step_Ana.NET
         /// Holds the files already added to a DataTable so that the same file is not added twice.
         /// </summary>
         HashSet<string> hsTableFile = new HashSet<string>();	// DataTableにセットしたファイルの重複チェック用
+
+        AppSettings myAppSettings;							// プロパティグリッドの設定
+        DataSet AnaData, File1Data, File2Data, FileCmpData;				// 解析条件、ページ１、ページ２、比較ページのデータ
+        DataTable AnaTable, File1Table, File2Table, FileCmpTable;
+        int ProgressType;									// 0:通常 1:処理中 2:中断要求（ProgressType_t）
+        string FileSrcExtension, FileHeaderExtension;		// 解析対象拡張子
+        string LineCmt, BlkCmt_s, BlkCmt_e;					// 行コメント、ブロックコメント（開始・終了）
+        string EditorFilePath, EditorOption;				// エディタ起動パスとオプション
+        int ViewerTab;										// ソース表示のタブ幅
+        int printingPageIndex;								// 印刷中のページ番号
+        bool ChartInitFlg;									// チャート初期化済み
+        string RootPath_File1Data, RootPath_File2Data;		// 登録したルートフォルダ（比較用）
+        Mutex mutex;										// 二重起動防止
+        ToolTip ToolTip1;
+        Color DlgColor_1, DlgColor_2;						// 画面の枠色と背景色
+        Color FieldTitleColor1, FieldTitleColor2;			// タイトル欄の背景色と枠色
+        Color clr_code_f, clr_code_b, clr_cmt_f, clr_cmt_b, clr_nop_f, clr_nop_b;	// ソース表示の色
+        Color clr_base_f, clr_base_b, clr_path_f, clr_searchBack;
+        DataGridViewCellStyle groupCellStyle, defaultCellStyle;	// 比較リストの書式
         
         // コンストラクタ
         public StepAnaForm()
@@ -122,6 +142,7 @@ namespace Step_Ana.NET
             // ●フォーマット用クラスの初期化
             groupCellStyle = new DataGridViewCellStyle();
             groupCellStyle.ForeColor = Color.White;
+            groupCellStyle.BackColor = Color.IndianRed;
 
             // ●データ初期化
             AnaData = new DataSet("AnaData");
@@ -297,15 +318,15 @@ namespace Step_Ana.NET
 				{
 					// The settings page and any unknown index fall through to a plain return, so
 					// OK on those pages deletes nothing.
-					case (int)(TAB_TYPE.TAB_DLG):			// 条件設定
+					case (int)(TabPage_t.ComSetting):			// 条件設定
 					default:
 						return;
-					case (int)(TAB_TYPE.TAB_FILE_1):		// ページ１
+					case (int)(TabPage_t.Page1):		// ページ１
 						File1Table.Clear();
 						chartTab1_Left.Series.Clear();
 						richTextBoxTab1.Clear();
 						break;
-					case (int)(TAB_TYPE.TAB_FILE_2):		// ページ２
+					case (int)(TabPage_t.Page2):		// ページ２
 						File2Table.Clear();
 						chartTab2_Left.Series.Clear();
 						richTextBoxTab2.Clear();
@@ -390,11 +411,11 @@ namespace Step_Ana.NET
 			if (e.KeyData == Keys.Escape)
 			{
 				// 処理中？
-				if (ProgressType == (int)PROGRESS_TYPE.PROG_ROOT_ANALYSIS)
+				if (ProgressType == (int)ProgressType_t.analysis)
 				{
 					// Escape does not stop the work directly; it sets the end state, which the
 					// analysis loop is expected to poll.
-					ProgressType = (int)PROGRESS_TYPE.PROG_ROOT_ANALYSIS_END;
+					ProgressType = (int)ProgressType_t.stop;
 				}
 			}
         }
@@ -411,7 +432,7 @@ namespace Step_Ana.NET
             DataGridView fileGridView = null;
 			switch (page)
 			{
-				case (int)(TAB_TYPE.TAB_FILE_1):		// File_Tab1
+				case (int)(TabPage_t.Page1):		// File_Tab1
                     fileTable = File1Table;
                     fileGridView = File1GridView;
 					// Seeding the dialog with the last folder for this page happens only when that
@@ -421,7 +442,7 @@ namespace Step_Ana.NET
 						folderBrowserDialog1.SelectedPath = myAppSettings.GetLastAnalysFolderTab1();
 					}
 					break;
-				case (int)(TAB_TYPE.TAB_FILE_2):		// File_Tab2
+				case (int)(TabPage_t.Page2):		// File_Tab2
                     fileTable = File2Table;
                     fileGridView = File2GridView;
 					if (Directory.Exists(myAppSettings.GetLastAnalysFolderTab2()))
@@ -471,12 +492,12 @@ namespace Step_Ana.NET
 
 			switch (tabControlMain.SelectedIndex)
             {
-				case (int)(TAB_TYPE.TAB_FILE_1):		// File_Tab1
+				case (int)(TabPage_t.Page1):		// File_Tab1
                     targetChart = chartTab1_Left;
                     fileTable = File1Table;
                     fileGridView = File1GridView;
 					break;
-				case (int)(TAB_TYPE.TAB_FILE_2):		// Tab2
+				case (int)(TabPage_t.Page2):		// Tab2
                     targetChart = chartTab2_Left;
                     fileTable = File2Table;
                     fileGridView = File2GridView;
@@ -516,7 +537,7 @@ namespace Step_Ana.NET
 		private void propertyGrid1_PropertyValueChanged(object s, 
 								System.Windows.Forms.PropertyValueChangedEventArgs e)
 		{
-			string itemlabel = e.ChangedItem.PropertyDescriptor.Name;
+			string itemlabel = e.ChangedItem.Label;
 
 			switch (itemlabel)
 			{
@@ -791,13 +812,13 @@ namespace Step_Ana.NET
 		{
 			switch (tabControlMain.SelectedIndex)
 			{
-				case (int)(TAB_TYPE.TAB_FILE_1):		// File_Tab1
+				case (int)(TabPage_t.Page1):		// File_Tab1
 					button_Tab1PageSetup_Click(null, null);
 					break;
-				case (int)(TAB_TYPE.TAB_FILE_2):		// Tab2
+				case (int)(TabPage_t.Page2):		// Tab2
 					button_Tab2PageSetup_Click(null, null);
 					break;
-				case (int)(TAB_TYPE.TAB_CMP):		// 比較ページ
+				case (int)(TabPage_t.CmpPage):		// 比較ページ
 					button_TabCmpPageSetup_Click(null, null);
 					break;
 				default:
@@ -815,13 +836,13 @@ namespace Step_Ana.NET
 		{
 			switch (tabControlMain.SelectedIndex)
 			{
-				case (int)(TAB_TYPE.TAB_FILE_1):		// File_Tab1
+				case (int)(TabPage_t.Page1):		// File_Tab1
 					button_Tab1Print_Click(null, null);
 					break;
-				case (int)(TAB_TYPE.TAB_FILE_2):		// Tab2
+				case (int)(TabPage_t.Page2):		// Tab2
 					button_Tab2Print_Click(null, null);
 					break;
-				case (int)(TAB_TYPE.TAB_CMP):		// 比較ページ
+				case (int)(TabPage_t.CmpPage):		// 比較ページ
 					button_TabCmpPrint_Click(null, null);
 					break;
 				default:
@@ -839,13 +860,13 @@ namespace Step_Ana.NET
 		{
 			switch (tabControlMain.SelectedIndex)
 			{
-				case (int)(TAB_TYPE.TAB_FILE_1):		// File_Tab1
+				case (int)(TabPage_t.Page1):		// File_Tab1
 					button_Tab1Preview_Click(null, null);
 					break;
-				case (int)(TAB_TYPE.TAB_FILE_2):		// Tab2
+				case (int)(TabPage_t.Page2):		// Tab2
 					button_Tab2Preview_Click(null, null);
 					break;
-				case (int)(TAB_TYPE.TAB_CMP):		// 比較ページ
+				case (int)(TabPage_t.CmpPage):		// 比較ページ
 					button_TabCmpPreview_Click(null, null);
 					break;
 				default:
@@ -897,13 +918,13 @@ namespace Step_Ana.NET
 			
 			switch (tabControlMain.SelectedIndex)
 			{
-                case (int)(TAB_TYPE.TAB_FILE_1):		// File_Tab1
+                case (int)(TabPage_t.Page1):		// File_Tab1
 					listview = File1GridView;
 					break;
-                case (int)(TAB_TYPE.TAB_FILE_2):		// Tab2
+                case (int)(TabPage_t.Page2):		// Tab2
 					listview = File2GridView;
 					break;
-                case (int)(TAB_TYPE.TAB_CMP):			// 比較ページ
+                case (int)(TabPage_t.CmpPage):			// 比較ページ
 					listview = FileCmpGridView;
 					break;
                 default:
@@ -912,6 +933,85 @@ namespace Step_Ana.NET
 
 			// Pages outside the two file pages and the compare page return earlier without saving.
 			ListSaveCsvCom(listview, sender, e);
+		}
+
+		//
+		// 画面の背景色（DlgColor_2）と枠（DlgColor_1）
+		//
+		private void tableLayoutPanelMain_Paint(object sender, PaintEventArgs e)
+		{
+			Control panel = (Control)sender;
+			e.Graphics.Clear(DlgColor_2);
+			using (Pen pen = new Pen(DlgColor_1))
+			{
+				e.Graphics.DrawRectangle(pen, 0, 0, panel.Width - 1, panel.Height - 1);
+			}
+		}
+
+		// タイトル欄（1行目）を背景色からFieldTitleColor1へのグラデーションで塗り、FieldTitleColor2の枠を描く
+		private void TitleCellPaintCom(object sender, TableLayoutCellPaintEventArgs e)
+		{
+			if (e.Row != 0) return;
+			Rectangle rc = e.CellBounds;
+			using (LinearGradientBrush brush = new LinearGradientBrush(rc, DlgColor_2, FieldTitleColor1, LinearGradientMode.Horizontal))
+			{
+				e.Graphics.FillRectangle(brush, rc);
+			}
+			using (Pen pen = new Pen(FieldTitleColor2))
+			{
+				e.Graphics.DrawRectangle(pen, rc.X, rc.Y, rc.Width - 1, rc.Height - 1);
+			}
+		}
+
+		private void tableLayoutPanelTabCom_CmpSetTitle_CellPaint(object sender, TableLayoutCellPaintEventArgs e) { TitleCellPaintCom(sender, e); }
+		private void tableLayoutPanel_ComSettingList_CellPaint(object sender, TableLayoutCellPaintEventArgs e) { TitleCellPaintCom(sender, e); }
+		private void tableLayoutPanelTab1_Left_CellPaint(object sender, TableLayoutCellPaintEventArgs e) { TitleCellPaintCom(sender, e); }
+		private void tableLayoutPanel1_CellPaint(object sender, TableLayoutCellPaintEventArgs e) { TitleCellPaintCom(sender, e); }
+		private void tableLayoutPanelTab1_RichText_CellPaint(object sender, TableLayoutCellPaintEventArgs e) { TitleCellPaintCom(sender, e); }
+		private void tableLayoutPanelTab2_RichText_CellPaint(object sender, TableLayoutCellPaintEventArgs e) { TitleCellPaintCom(sender, e); }
+		private void tableLayoutPanelTabCmp_File1_CellPaint(object sender, TableLayoutCellPaintEventArgs e) { TitleCellPaintCom(sender, e); }
+		private void tableLayoutPanelTabGrep_Left_CellPaint(object sender, TableLayoutCellPaintEventArgs e) { TitleCellPaintCom(sender, e); }
+		private void tableLayoutPanelTabGrep_Center_CellPaint(object sender, TableLayoutCellPaintEventArgs e) { TitleCellPaintCom(sender, e); }
+		private void tableLayoutPanelTabGrep_Right_CellPaint(object sender, TableLayoutCellPaintEventArgs e) { TitleCellPaintCom(sender, e); }
+
+		// 行ヘッダに行番号（チャートの「No.n」）を表示する
+		private void GridViewCellPaintingCom(object sender, DataGridViewCellPaintingEventArgs e)
+		{
+			if (e.ColumnIndex >= 0 || e.RowIndex < 0) return;
+			e.Paint(e.CellBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+			TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), e.CellStyle.Font, e.CellBounds, e.CellStyle.ForeColor,
+								  TextFormatFlags.VerticalCenter | TextFormatFlags.Right);
+			e.Handled = true;
+		}
+
+		// 行全体を選択するので、セル単位のフォーカス枠は描かない
+		private void GridViewRowPrePaintCom(object sender, DataGridViewRowPrePaintEventArgs e)
+		{
+			e.PaintParts &= ~DataGridViewPaintParts.Focus;
+		}
+
+		private void AnaGridView_CellPainting(object sender, DataGridViewCellPaintingEventArgs e) { GridViewCellPaintingCom(sender, e); }
+		private void AnaGridView_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e) { GridViewRowPrePaintCom(sender, e); }
+		private void File1GridView_CellPainting(object sender, DataGridViewCellPaintingEventArgs e) { GridViewCellPaintingCom(sender, e); }
+		private void File1GridView_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e) { GridViewRowPrePaintCom(sender, e); }
+		private void File2GridView_CellPainting(object sender, DataGridViewCellPaintingEventArgs e) { GridViewCellPaintingCom(sender, e); }
+		private void File2GridView_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e) { GridViewRowPrePaintCom(sender, e); }
+		private void CmpFile1GridView_CellPainting(object sender, DataGridViewCellPaintingEventArgs e) { GridViewCellPaintingCom(sender, e); }
+		private void CmpFile1GridView_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e) { GridViewRowPrePaintCom(sender, e); }
+
+		// 比較リスト：AnalysisCmpMainで「差異あり」とした行を強調表示
+		private void FileCmpGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+		{
+			if (e.RowIndex < 0) return;
+			DataGridView dgv = (DataGridView)sender;
+			if (Convert.ToString(dgv.Rows[e.RowIndex].Cells[(int)FileCmpClm_t.Diff].Value) == "差異あり")
+			{
+				e.CellStyle.ApplyStyle(groupCellStyle);
+			}
+			else
+			{
+				e.CellStyle.ApplyStyle(defaultCellStyle);
+			}
 		}
 	}
 }

@@ -418,6 +418,7 @@ namespace Step_Ana.NET {
          this.Text = "Step-Ana.NET";
          this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.StepAnaForm_FormClosing);
          this.Load += new System.EventHandler(this.StepAnaForm_Load);
+         this.KeyPreview = true;
          this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.StepAnaForm_KeyDown);
          this.tabControlMain.ResumeLayout(false);
          this.tabPage_ComSetting.ResumeLayout(false);
