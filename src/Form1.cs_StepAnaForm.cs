@@ -267,12 +267,13 @@ namespace Step_Ana.NET
 
             if (row != 0)
             {
-                // チャート画像をクリップボード経由でリストの下に貼り付け
-                using (MemoryStream ms = new MemoryStream())
-                {
-                    chart.SaveImage(ms, ChartImageFormat.Png);
-                    Clipboard.SetImage(Image.FromStream(ms));
-                }
+                // チャート画像をクリップボード経由でリストの下に貼り付け（Bitmap形式とPNG形式）
+                MemoryStream ms = new MemoryStream();
+                chart.SaveImage(ms, ChartImageFormat.Png);
+                DataObject data = new DataObject();
+                data.SetData(DataFormats.Bitmap, true, Image.FromStream(ms));
+                data.SetData("PNG", false, ms);
+                Clipboard.SetDataObject(data, true);
                 xlsSheet.Paste(xlsSheet.Cells[row + 1, 1], Type.Missing);
                 xlsBook.SaveAs(path);
             }

@@ -248,13 +248,11 @@ namespace Step_Ana.NET
                 RichText.AppendText(a);
 
                 // The bold font is built from the current selection font and set as the selection
-                // font. It is then disposed right after being assigned, so it is not held beyond
-                // this step.
+                // font. It is not disposed here: the text box keeps using the object it was given.
                 System.Drawing.Font f = new System.Drawing.Font(RichText.SelectionFont.FontFamily,RichText.SelectionFont.Size,RichText.SelectionFont.Style | System.Drawing.FontStyle.Bold);
                 RichText.SelectionFont = f;
                 RichText.SelectionBackColor = Color.DarkRed;
                 RichText.SelectionColor = Color.Red;
-                f.Dispose();
 
                 RichText.AppendText(b);
 
@@ -351,7 +349,6 @@ namespace Step_Ana.NET
                                                                 RichText.SelectionFont.Style | System.Drawing.FontStyle.Underline);
                 RichText.SelectionFont = f;
                 RichText.SelectionColor = Color.LightCoral;
-                f.Dispose();
 
                 RichText.AppendText(b);
 

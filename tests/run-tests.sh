@@ -4,7 +4,10 @@
 set -eu
 cd "$(dirname "$0")/.."
 dotnet build -c Release tests/Step-Ana.NET.Tests/Step-Ana.NET.Tests.csproj -nologo -v q
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+out=tests/Step-Ana.NET.Tests/bin/Release/net48
+# The runner sits beside the program so that Application.StartupPath holds its data files.
+cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/* "$out/"
 home=$(mktemp -d)
+cd "$out"
 HOME=$home MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" \
-  mono "$runner" tests/Step-Ana.NET.Tests/bin/Release/net48/Step-Ana.NET.Tests.dll -parallel none -noshadow "$@"
+  mono xunit.console.exe Step-Ana.NET.Tests.dll -parallel none -noshadow "$@"

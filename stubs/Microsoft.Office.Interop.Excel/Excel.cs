@@ -92,11 +92,13 @@ namespace Microsoft.Office.Interop.Excel
             return new Range(this, Sheet.Cells[(string)Cell1]);
         }
 
-        /// <summary>Pastes the clipboard's picture at Destination, or at the selected cell.</summary>
+        /// <summary>Pastes the clipboard's picture (Bitmap or PNG format) at Destination, or at the selected cell.</summary>
         public void Paste(object Destination = null, object Link = null)
         {
             Range at = Destination as Range ?? Selection ?? Cells[1, 1];
             Image image = System.Windows.Forms.Clipboard.GetImage();
+            Stream png = System.Windows.Forms.Clipboard.GetData("PNG") as Stream;
+            if (image == null && png != null) image = Image.FromStream(png);
             if (image == null) return;
             var picture = Sheet.Drawings.AddPicture("Picture" + (Sheet.Drawings.Count + 1), image);
             picture.SetPosition(at.Cells.Start.Row - 1, 0, at.Cells.Start.Column - 1, 0);

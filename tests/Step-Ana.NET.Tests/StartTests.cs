@@ -21,5 +21,21 @@ namespace Step_Ana.NET.Tests
                 Assert.StartsWith("■Step-Ana.NET", h.Get<RichTextBox>("richTextBox1").Text);
             }
         }
+
+        [Fact]
+        public void ClosingWithOkSavesSettingsForTheNextStart()
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                h.Get<AppSettings>("myAppSettings").タブ幅 = ViewerTab_t.タブ8;
+                h.Form.Close();
+                Assert.Contains(h.Dialogs, d => d.Contains("終了しますか"));
+            }
+            using (FormHarness h = new FormHarness())
+            {
+                Assert.Equal(ViewerTab_t.タブ8, h.Get<AppSettings>("myAppSettings").タブ幅);
+                Assert.Equal(8, h.Get<int>("ViewerTab"));
+            }
+        }
     }
 }
