@@ -207,9 +207,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
             }
         }
 
+        /// <summary>The chart as drawn on screen, scaled into position (text on print surfaces is placed unreliably under Mono).</summary>
         public void PrintPaint(Graphics graphics, Rectangle position)
         {
-            chart.Draw(graphics, position);
+            using (Bitmap bitmap = chart.DrawBitmap())
+            {
+                graphics.DrawImage(bitmap, position);
+            }
         }
     }
 
@@ -249,14 +253,20 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         public void SaveImage(Stream imageStream, ChartImageFormat format)
         {
-            using (Bitmap bitmap = new Bitmap(Math.Max(1, Width), Math.Max(1, Height)))
+            using (Bitmap bitmap = DrawBitmap())
             {
-                using (Graphics g = Graphics.FromImage(bitmap))
-                {
-                    Draw(g, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
-                }
                 bitmap.Save(imageStream, ToImageFormat(format));
             }
+        }
+
+        internal Bitmap DrawBitmap()
+        {
+            Bitmap bitmap = new Bitmap(Math.Max(1, Width), Math.Max(1, Height));
+            using (Graphics g = Graphics.FromImage(bitmap))
+            {
+                Draw(g, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
+            }
+            return bitmap;
         }
 
         private static ImageFormat ToImageFormat(ChartImageFormat format)
@@ -415,9 +425,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     {
                         g.FillRectangle(b, bar);
                     }
-                    if (point.IsValueShownAsLabel)
+                    if (point.IsValueShownAsLabel && !(stacked && value == 0))
                     {
-                        g.DrawString(value.ToString(), font, Brushes.Black, horizontal ? bar.Right + 1 : bar.Left, horizontal ? bar.Top : bar.Top - lineH);
+                        // Stacked values sit in the middle of their segment, others at the bar's end.
+                        SizeF size = g.MeasureString(value.ToString(), font);
+                        PointF at = stacked ? new PointF(bar.Left + (bar.Width - size.Width) / 2, bar.Top + (bar.Height - size.Height) / 2)
+                                  : horizontal ? new PointF(bar.Right + 1, bar.Top) : new PointF(bar.Left, bar.Top - lineH);
+                        g.DrawString(value.ToString(), font, Brushes.Black, at);
                     }
                     if (stacked) stack += Math.Max(0, value);
                 }
