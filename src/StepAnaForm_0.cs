@@ -550,6 +550,7 @@ namespace Step_Ana.NET
                         DlgColor_2 = Color.White;
                     }
 					Refresh();
+					InvalidateAll(this);
 					break;
 				case "エディタファイルパス":	
 					EditorFilePath = (string)e.ChangedItem.Value;
@@ -945,6 +946,16 @@ namespace Step_Ana.NET
 			using (Pen pen = new Pen(DlgColor_1))
 			{
 				e.Graphics.DrawRectangle(pen, 0, 0, panel.Width - 1, panel.Height - 1);
+			}
+		}
+
+		// 子孫のコントロールも描き直す（Invalidate(true) が孫まで届かない環境があるため）
+		private void InvalidateAll(Control parent)
+		{
+			foreach (Control c in parent.Controls)
+			{
+				c.Invalidate();
+				InvalidateAll(c);
 			}
 		}
 

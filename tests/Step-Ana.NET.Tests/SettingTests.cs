@@ -29,19 +29,29 @@ namespace Step_Ana.NET.Tests
         {
             using (FormHarness h = new FormHarness())
             {
+                // What the screen shows: the window's margin and the first page's title bar.
                 Control panel = h.Get<Control>("tableLayoutPanelMain");
-                Func<Color> margin = () =>
+                Control title = h.Get<Control>("tableLayoutPanelTabCom_CmpSetTitle");
+                Func<Control, Point, Color> shown = (c, p) =>
                 {
-                    using (Bitmap bmp = new Bitmap(panel.Width, panel.Height))
+                    for (int i = 0; i < 10; i++) Application.DoEvents();
+                    using (Bitmap bmp = new Bitmap(1, 1))
+                    using (Graphics g = Graphics.FromImage(bmp))
                     {
-                        panel.DrawToBitmap(bmp, new Rectangle(Point.Empty, panel.Size));
-                        return bmp.GetPixel(2, panel.Height / 2);
+                        g.CopyFromScreen(c.PointToScreen(p), Point.Empty, new Size(1, 1));
+                        return bmp.GetPixel(0, 0);
                     }
                 };
+                Func<Color> margin = () => shown(panel, new Point(2, panel.Height / 2));
+                Func<Color> titleBar = () => shown(title, new Point(3, 3));
                 Assert.Equal(Color.LightCyan.ToArgb(), margin().ToArgb());
+                // the title bar starts from the colour and fades to the right
+                Func<Color, Color, bool> near = (a, b) => Math.Abs(a.R - b.R) + Math.Abs(a.G - b.G) + Math.Abs(a.B - b.B) < 16;
+                Assert.True(near(Color.LightCyan, titleBar()));
                 h.Get<AppSettings>("myAppSettings").背景色 = Color.Orange;
                 Changed(h, "背景色", Color.LightCyan);
                 Assert.Equal(Color.Orange.ToArgb(), margin().ToArgb());
+                Assert.True(near(Color.Orange, titleBar()));
             }
         }
 
