@@ -224,7 +224,6 @@ namespace Step_Ana.NET
 			{
 				this.myLicenseKey_tmp = value;
 				this.myLicenseKey = myLicenseKey_tmp;
-				this.myLicenseKey_tmp = "";
 			}
 		}
 		#endregion

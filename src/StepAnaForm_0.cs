@@ -778,7 +778,7 @@ namespace Step_Ana.NET
 			DialogResult result = MessageBox.Show(dispmsg, "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
 			if(result == DialogResult.OK)
 			{
-				System.Diagnostics.Process.Start(path);
+				ShellOpen(path);
 			}
 			else if(result == DialogResult.Cancel)
 			{
@@ -796,7 +796,7 @@ namespace Step_Ana.NET
 			DialogResult result = MessageBox.Show(dispmsg, "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
 			if (result == DialogResult.OK)
 			{
-				System.Diagnostics.Process.Start(path);
+				ShellOpen(path);
 			}
 			else if (result == DialogResult.Cancel)
 			{
@@ -805,7 +805,20 @@ namespace Step_Ana.NET
 		}
 		private void 作者へメールで問い合わせMToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			System.Diagnostics.Process.Start("mailto:support@softhelp.example?subject=「Step-Ana.NET」問い合わせ");
+			ShellOpen("mailto:support@softhelp.example?subject=「Step-Ana.NET」問い合わせ");
+		}
+
+		// ブラウザ・メーラーで開く（ヘルプの表示と同じく、開けない場合はメッセージを出す）
+		private void ShellOpen(string path)
+		{
+			try
+			{
+				System.Diagnostics.Process.Start(path);
+			}
+			catch (System.ComponentModel.Win32Exception)
+			{
+				MessageBox.Show("オープン失敗" + "\n\n" + path, "ERROR");
+			}
 		}
 
 		// ページ設定

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -22,6 +23,15 @@ namespace Step_Ana.NET.Tests
         private static void Changed(FormHarness h, string label, object oldValue)
         {
             h.Call("propertyGrid1_PropertyValueChanged", h.Get<PropertyGrid>("propertyGrid1"), new PropertyValueChangedEventArgs(Item(h, label), oldValue));
+        }
+
+        // A value typed into the grid: the grid's entry sets it and raises PropertyValueChanged when it changed.
+        private static void Edit(FormHarness h, string label, string text)
+        {
+            GridItem item = Item(h, label);
+            MethodInfo set = item.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                                 .First(m => m.Name == "SetValue" && m.GetParameters().Length == 2);
+            set.Invoke(item, new object[] { text, null });
         }
 
         [Fact]
@@ -61,9 +71,8 @@ namespace Step_Ana.NET.Tests
             using (FormHarness h = new FormHarness())
             {
                 AppSettings settings = h.Get<AppSettings>("myAppSettings");
-                settings.使用者氏名 = "試用 太郎";
-                settings.ライセンスキー = "not-a-key";
-                Changed(h, "ライセンス・キー", "");
+                Edit(h, "使用者氏名", "試用 太郎");
+                Edit(h, "ライセンス・キー", "not-a-key");
                 using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\Step-Ana.NET\\Config"))
                 {
                     Assert.Equal("試用 太郎", key.GetValue("Name"));
