@@ -29,6 +29,23 @@ namespace Step_Ana.NET.Tests
         }
 
         [Fact]
+        public void LineDetailLabelsEachLineOfTheSelectedFile()
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                h.RegisterAndAnalyse(1, FormHarness.MakeSources("a.c", Source));
+                DataGridView grid = h.Get<DataGridView>("File1GridView");
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                h.Call("File1GridView_KeyDown", grid, new KeyEventArgs(Keys.F6));
+                string[] lines = h.Get<RichTextBox>("richTextBoxTab1").Lines;
+                Assert.Contains("ｺｰﾄﾞｽﾃｯﾌﾟ:    1(00001)│int a; // count", lines);
+                Assert.Contains("空行ｽﾃｯﾌﾟ:    1(00002)│", lines);
+                Assert.Contains("ｺﾒﾝﾄｽﾃｯﾌﾟ:    2(00004)│   still block */", lines);
+                Assert.Contains("ｺｰﾄﾞｽﾃｯﾌﾟ:    2(00005)│int b; /* one line */", lines);
+            }
+        }
+
+        [Fact]
         public void PageChartShowsOneBarGroupPerFileAndFollowsSettings()
         {
             using (FormHarness h = new FormHarness())
