@@ -11,9 +11,9 @@ using OfficeOpenXml.Style;
 
 namespace Microsoft.Office.Interop.Excel
 {
-    public enum XlLineStyle { xlContinuous = 1, xlDash = -4115, xlDashDot = 4, xlDashDotDot = 5, xlDot = -4118, xlDouble = -4119, xlSlantDashDot = 13, xlLineStyleNone = -4142 }
+    public enum XlLineStyle { xlContinuous = 1 }
     public enum XlBorderWeight { xlHairline = 1, xlMedium = -4138, xlThick = 4, xlThin = 2 }
-    public enum XlColorIndex { xlColorIndexAutomatic = -4105, xlColorIndexNone = -4142 }
+    public enum XlColorIndex { xlColorIndexAutomatic = -4105 }
     public enum XlSaveAsAccessMode { xlExclusive = 3, xlNoChange = 1, xlShared = 2 }
 
     public class Application
@@ -78,7 +78,6 @@ namespace Microsoft.Office.Interop.Excel
     public class Worksheet
     {
         internal readonly ExcelWorksheet Sheet;
-        internal Range Selection;
 
         internal Worksheet(ExcelWorksheet sheet) { Sheet = sheet; }
 
@@ -92,10 +91,10 @@ namespace Microsoft.Office.Interop.Excel
             return new Range(this, Sheet.Cells[(string)Cell1]);
         }
 
-        /// <summary>Pastes the clipboard's picture (Bitmap or PNG format) at Destination, or at the selected cell.</summary>
+        /// <summary>Pastes the clipboard's picture (Bitmap or PNG format) at Destination, or at A1.</summary>
         public void Paste(object Destination = null, object Link = null)
         {
-            Range at = Destination as Range ?? Selection ?? Cells[1, 1];
+            Range at = Destination as Range ?? Cells[1, 1];
             Image image = System.Windows.Forms.Clipboard.GetImage();
             Stream png = System.Windows.Forms.Clipboard.GetData("PNG") as Stream;
             if (image == null && png != null) image = Image.FromStream(png);
@@ -129,15 +128,9 @@ namespace Microsoft.Office.Interop.Excel
             return null;
         }
 
-        public object Select()
-        {
-            sheet.Selection = this;
-            return true;
-        }
-
         public object BorderAround2(object LineStyle, XlBorderWeight Weight, XlColorIndex ColorIndex, object Color = null, object ThemeColor = null)
         {
-            Cells.Style.Border.BorderAround(Borders.ToStyle(XlLineStyle.xlContinuous, Weight));
+            Cells.Style.Border.BorderAround(Borders.ToStyle(Weight));
             return null;
         }
 
@@ -181,25 +174,18 @@ namespace Microsoft.Office.Interop.Excel
         private readonly OfficeOpenXml.Style.Border border;
         internal Borders(OfficeOpenXml.Style.Border border) { this.border = border; }
 
-        /// <summary>Sets every edge of every cell in the range.</summary>
+        /// <summary>Sets every edge of every cell in the range: a continuous thin line.</summary>
         public object LineStyle
         {
             set
             {
-                ExcelBorderStyle style = ToStyle((XlLineStyle)Convert.ToInt32(value), XlBorderWeight.xlThin);
+                ExcelBorderStyle style = ToStyle(XlBorderWeight.xlThin);
                 border.Top.Style = border.Bottom.Style = border.Left.Style = border.Right.Style = style;
             }
         }
 
-        internal static ExcelBorderStyle ToStyle(XlLineStyle line, XlBorderWeight weight)
+        internal static ExcelBorderStyle ToStyle(XlBorderWeight weight)
         {
-            switch (line)
-            {
-                case XlLineStyle.xlLineStyleNone: return ExcelBorderStyle.None;
-                case XlLineStyle.xlDash: return ExcelBorderStyle.Dashed;
-                case XlLineStyle.xlDot: return ExcelBorderStyle.Dotted;
-                case XlLineStyle.xlDouble: return ExcelBorderStyle.Double;
-            }
             switch (weight)
             {
                 case XlBorderWeight.xlHairline: return ExcelBorderStyle.Hair;

@@ -14,14 +14,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
 {
     public enum ChartColorPalette { None, Bright, Grayscale, Excel, Light, Pastel, EarthTones, SemiTransparent, Berry, Chocolate, Fire, SeaGreen, BrightPastel }
     public enum Docking { Top, Right, Bottom, Left }
-    public enum SeriesChartType { Point, Line, Bar, StackedBar, Column, StackedColumn, Area, StackedArea }
-    public enum ChartDashStyle { NotSet, Dash, DashDot, DashDotDot, Dot, Solid }
-    public enum GradientStyle { None, LeftRight, TopBottom, Center, DiagonalLeft, DiagonalRight, HorizontalCenter, VerticalCenter }
-    public enum DateTimeIntervalType { Auto, Number, Years, Months, Weeks, Days, Hours, Minutes, Seconds, Milliseconds, NotSet }
-    public enum AxisName { X, Y, X2, Y2 }
-    public enum ScrollType { SmallDecrement, SmallIncrement, LargeDecrement, LargeIncrement, First, Last }
-    public enum ScrollBarButtonType { ThumbTracker, SmallDecrement, SmallIncrement, LargeDecrement, LargeIncrement, ZoomReset }
-    public enum ChartImageFormat { Jpeg, Png, Bmp, Tiff, Gif, Emf }
+    public enum SeriesChartType { Line, Bar, StackedBar, Column, StackedColumn, StackedArea }
+    public enum ChartDashStyle { NotSet, Solid }
+    public enum GradientStyle { None, TopBottom }
+    public enum DateTimeIntervalType { NotSet, Days }
+    public enum AxisName { X, Y }
+    public enum ScrollType { LargeIncrement }
+    public enum ScrollBarButtonType { ZoomReset }
+    public enum ChartImageFormat { Png }
 
     /// <summary>Items found by their Name.</summary>
     public class NamedCollection<T> : List<T> where T : class
@@ -85,20 +85,16 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public bool Zoomable { get; set; }
         public double Position { get; set; } = double.NaN;
-        public double Size { get; set; } = double.NaN;
-        public bool IsZoomed { get { return !double.IsNaN(Size); } }
 
+        /// <summary>Back to the whole axis, not yet positioned.</summary>
         public void ZoomReset()
         {
             Position = double.NaN;
-            Size = double.NaN;
         }
 
+        /// <summary>An unzoomed view shows the whole axis, so scrolling leaves it where it is.</summary>
         public void Scroll(ScrollType scrollType)
         {
-            if (!IsZoomed) return;
-            double step = (scrollType == ScrollType.LargeIncrement || scrollType == ScrollType.LargeDecrement) ? Size : 1;
-            Position += (scrollType == ScrollType.SmallDecrement || scrollType == ScrollType.LargeDecrement) ? -step : step;
         }
     }
 
@@ -255,7 +251,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             using (Bitmap bitmap = DrawBitmap())
             {
-                bitmap.Save(imageStream, ToImageFormat(format));
+                bitmap.Save(imageStream, ImageFormat.Png);
             }
         }
 
@@ -267,19 +263,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 Draw(g, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
             }
             return bitmap;
-        }
-
-        private static ImageFormat ToImageFormat(ChartImageFormat format)
-        {
-            switch (format)
-            {
-                case ChartImageFormat.Jpeg: return ImageFormat.Jpeg;
-                case ChartImageFormat.Bmp: return ImageFormat.Bmp;
-                case ChartImageFormat.Tiff: return ImageFormat.Tiff;
-                case ChartImageFormat.Gif: return ImageFormat.Gif;
-                case ChartImageFormat.Emf: return ImageFormat.Emf;
-                default: return ImageFormat.Png;
-            }
         }
 
         protected override void OnPaint(PaintEventArgs e)
