@@ -892,6 +892,7 @@ namespace Step_Ana.NET
             this.button_TabCmpPrint.TabIndex = 10;
             this.button_TabCmpPrint.Text = "印刷";
             this.button_TabCmpPrint.UseVisualStyleBackColor = true;
+            this.button_TabCmpPrint.Click += new System.EventHandler(this.button_TabCmpPrint_Click);
             // 
             // button_TabCmpPageSetup
             // 

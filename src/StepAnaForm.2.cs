@@ -391,12 +391,13 @@ namespace Step_Ana.NET
             var dialogResult = MessageBox.Show(messageText, "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
             if (dialogResult == DialogResult.OK)
             {
-                // The new-row placeholder is skipped because removing it from Rows throws.
+                // The new-row placeholder is skipped because it has no bound row. Each selected row is
+                // deleted in the bound table, which takes it off the grid as well.
                 foreach (DataGridViewRow r in dg.SelectedRows)
                 {
                     if (!r.IsNewRow)
                     {
-                        dg.Rows.Remove(r);
+                        ((DataRowView)r.DataBoundItem).Row.Delete();
                     }
                 }
                 // Returns true only on OK. The caller then calls AcceptChanges so the deleted rows
@@ -546,8 +547,8 @@ namespace Step_Ana.NET
                 }
                 else
                 {
-                    // Cancelling marks the key as handled, so the grid does not run its own Delete
-                    // handling on the rows.
+                    // Cancelling marks the key as handled. The grid's own Delete handling is off
+                    // (AllowUserToDeleteRows), so it removes no rows on OK or on Cancel.
                     e.Handled = true;
                 }
             }

@@ -788,6 +788,7 @@ namespace Step_Ana.NET
             // 
             this.File1GridView.AllowDrop = true;
             this.File1GridView.AllowUserToAddRows = false;
+            this.File1GridView.AllowUserToDeleteRows = false;
             this.File1GridView.AllowUserToOrderColumns = true;
             this.File1GridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.File1GridView.Dock = System.Windows.Forms.DockStyle.Fill;

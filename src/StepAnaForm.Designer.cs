@@ -457,6 +457,7 @@ namespace Step_Ana.NET
 			this.tableLayoutPanelTab2_Left.CellPaint += this.tableLayoutPanel1_CellPaint;
 			this.File2GridView.AllowDrop = true;
 			this.File2GridView.AllowUserToAddRows = false;
+			this.File2GridView.AllowUserToDeleteRows = false;
 			this.File2GridView.AllowUserToOrderColumns = true;
 			this.File2GridView.ColumnHeadersHeightSizeMode = global::System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.File2GridView.Dock = global::System.Windows.Forms.DockStyle.Fill;

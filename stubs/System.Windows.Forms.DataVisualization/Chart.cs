@@ -191,6 +191,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     if (dialog.ShowDialog() != DialogResult.OK) return;
                 }
             }
+            // Mono's print preview leaves its controller on the document; each run starts from a plain one.
+            PrintDocument.PrintController = new StandardPrintController();
             PrintDocument.Print();
         }
 
@@ -198,6 +200,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             using (PrintPreviewDialog dialog = new PrintPreviewDialog())
             {
+                PrintDocument.PrintController = new StandardPrintController();
                 dialog.Document = PrintDocument;
                 dialog.ShowDialog();
             }
@@ -219,6 +222,31 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             Printing = new PrintingManager(this);
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
+            Application.Idle += RepaintWhenChanged;
+        }
+
+        private string paintedState;
+
+        /// <summary>The real control repaints on every change to its elements; this one looks for a change whenever the program is idle.</summary>
+        private void RepaintWhenChanged(object sender, EventArgs e)
+        {
+            if (Visible && paintedState != DrawnState()) Invalidate();
+        }
+
+        /// <summary>What Draw reads from the elements.</summary>
+        private string DrawnState()
+        {
+            return string.Join("|", Titles.Select(t => t.Text + t.Visible + t.Font)
+                .Concat(Legends.Select(l => l.Docking.ToString()))
+                .Concat(ChartAreas.Select(a => a.AxisX.Title + "/" + a.AxisY.Title))
+                .Concat(Series.Select(s => s.ChartType + s.LegendText + s.IsVisibleInLegend + string.Concat(s.Points.Select(p => p.AxisLabel + p.IsValueShownAsLabel + string.Join(",", p.YValues)))))
+                .Concat(new[] { Palette.ToString(), BorderlineDashStyle.ToString(), BorderlineColor.ToString() }));
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            Application.Idle -= RepaintWhenChanged;
+            base.Dispose(disposing);
         }
 
         public NamedCollection<ChartArea> ChartAreas { get; } = new NamedCollection<ChartArea>(a => a.Name);
@@ -267,6 +295,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         protected override void OnPaint(PaintEventArgs e)
         {
+            paintedState = DrawnState();
             Draw(e.Graphics, ClientRectangle);
         }
 

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -76,6 +77,40 @@ namespace Step_Ana.NET.Tests
         }
 
         [Fact]
+        public void PageChartRepaintsWhenTheAnalysisItemChanges()
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                h.RegisterAndAnalyse(1, FormHarness.MakeSources("a.c", Source, "b.h", "int h;\n"));
+                Chart chart = h.Get<Chart>("chartTab1_Left");
+                System.Func<Bitmap> shown = () =>
+                {
+                    // the message loop runs until it is idle, as after every handler of the program
+                    ApplicationContext loop = new ApplicationContext();
+                    System.EventHandler idle = null;
+                    idle = (s, e) => { Application.Idle -= idle; loop.ExitThread(); };
+                    Application.Idle += idle;
+                    Application.Run(loop);
+                    for (int i = 0; i < 10; i++) Application.DoEvents();
+                    Bitmap bmp = new Bitmap(chart.Width, chart.Height);
+                    using (Graphics g = Graphics.FromImage(bmp))
+                    {
+                        g.CopyFromScreen(chart.PointToScreen(Point.Empty), Point.Empty, chart.Size);
+                    }
+                    return bmp;
+                };
+                System.Func<Bitmap, Bitmap, bool> same = (a, b) =>
+                    Enumerable.Range(0, a.Width * a.Height).All(i => a.GetPixel(i % a.Width, i / a.Width) == b.GetPixel(i % a.Width, i / a.Width));
+                using (Bitmap before = shown())
+                {
+                    Assert.True(same(before, shown()));
+                    h.Get<RadioButton>("radioButtonTab1_TotalStep").Checked = true;
+                    Assert.False(same(before, shown()));
+                }
+            }
+        }
+
+        [Fact]
         public void EasyCompareFillsCompareTableAndChart()
         {
             using (FormHarness h = new FormHarness())
@@ -112,6 +147,14 @@ namespace Step_Ana.NET.Tests
 
                 h.Click("印刷プレビューPToolStripMenuItem_Click");
                 Assert.Contains(h.Dialogs, d => d.Length > 0);
+                // a second preview in the same run gets the page again
+                h.Click("印刷プレビューPToolStripMenuItem_Click");
+                Assert.Equal(new[] { 1, 1 }, h.PreviewPages);
+                // the compare page's 印刷 button opens the print dialog (Cancel: nothing printed)
+                h.ShowPage(3);
+                h.Answer = DialogResult.Cancel;
+                h.Get<Button>("button_TabCmpPrint").PerformClick();
+                Assert.Equal("Print", h.Dialogs.Last());
 
                 var controller = new System.Drawing.Printing.PreviewPrintController();
                 chart.Printing.PrintDocument.PrintController = controller;

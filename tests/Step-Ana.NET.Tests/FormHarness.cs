@@ -18,6 +18,8 @@ namespace Step_Ana.NET.Tests
         public readonly StepAnaForm Form;
         public readonly List<string> Dialogs = new List<string>();
         public DialogResult Answer = DialogResult.OK;
+        /// <summary>Pages each print preview showed, read off Mono's PrintPreviewControl once it has made them.</summary>
+        public readonly List<int> PreviewPages = new List<int>();
         /// <summary>When set, a save-file dialog is answered with this path.</summary>
         public string SaveAs;
         private readonly Timer timer = new Timer { Interval = 50 };
@@ -36,6 +38,13 @@ namespace Step_Ana.NET.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Modal).ToList())
             {
+                if (f is PrintPreviewDialog)
+                {
+                    Array pages = (Array)typeof(PrintPreviewControl).GetField("page_infos", BindingFlags.NonPublic | BindingFlags.Instance)
+                                                                   .GetValue(((PrintPreviewDialog)f).PrintPreviewControl);
+                    if (pages == null) continue;
+                    PreviewPages.Add(pages.Length);
+                }
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 Dialogs.Add(text != null ? (string)text.GetValue(f) : f.Text);
                 if (SaveAs != null && text == null)

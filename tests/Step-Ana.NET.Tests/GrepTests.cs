@@ -1,5 +1,7 @@
+using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -73,6 +75,31 @@ namespace Step_Ana.NET.Tests
             {
                 Assert.Equal(new[] { 1, 2 }, HitLines(h, "richTextBox_GrepPage1"));
                 Assert.True(h.Get<AppSettings>("myAppSettings").GetGrepCmtRangeNon());
+            }
+        }
+
+        [Fact]
+        public void DeleteKeyTakesOnlyTheSelectedFileOffTheListBeforeGrep()
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                h.RegisterAndAnalyse(2, FormHarness.MakeSources("a.c", Text, "b.c", Text, "c.c", Text));
+                DataGridView grid = h.Get<DataGridView>("File2GridView");
+                string[] names = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells[0].Value).ToArray();
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                // Delete as the key reaches the grid; the harness answers OK to the confirmation
+                typeof(DataGridView).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
+                Application.DoEvents();
+                string[] kept = { names[0], names[2] };
+                Assert.Equal(kept, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells[0].Value).ToArray());
+                Assert.Equal(kept, h.Get<DataTable>("File2Table").Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
+
+                h.Click("grepToolStripMenuItem_Click");
+                h.Get<TextBox>("textBox_Grep").Text = "count";
+                h.Get<RadioButton>("radioButton_GrepPage2").Checked = true;
+                h.Call("textBox_Grep_KeyDown", h.Get<TextBox>("textBox_Grep"), new KeyEventArgs(Keys.Enter));
+                Assert.Equal(kept, h.Get<RichTextBox>("richTextBox_GrepPage2").Lines.Where(l => l.EndsWith(".c(1):int Count; // count"))
+                                    .Select(l => Path.GetFileName(l.Substring(0, l.IndexOf('(')))).ToArray());
             }
         }
     }
