@@ -83,22 +83,7 @@ namespace Step_Ana.NET.Tests
             {
                 h.RegisterAndAnalyse(1, FormHarness.MakeSources("a.c", Source, "b.h", "int h;\n"));
                 Chart chart = h.Get<Chart>("chartTab1_Left");
-                System.Func<Bitmap> shown = () =>
-                {
-                    // the message loop runs until it is idle, as after every handler of the program
-                    ApplicationContext loop = new ApplicationContext();
-                    System.EventHandler idle = null;
-                    idle = (s, e) => { Application.Idle -= idle; loop.ExitThread(); };
-                    Application.Idle += idle;
-                    Application.Run(loop);
-                    for (int i = 0; i < 10; i++) Application.DoEvents();
-                    Bitmap bmp = new Bitmap(chart.Width, chart.Height);
-                    using (Graphics g = Graphics.FromImage(bmp))
-                    {
-                        g.CopyFromScreen(chart.PointToScreen(Point.Empty), Point.Empty, chart.Size);
-                    }
-                    return bmp;
-                };
+                System.Func<Bitmap> shown = () => h.Shown(chart, chart.ClientRectangle);
                 System.Func<Bitmap, Bitmap, bool> same = (a, b) =>
                     Enumerable.Range(0, a.Width * a.Height).All(i => a.GetPixel(i % a.Width, i / a.Width) == b.GetPixel(i % a.Width, i / a.Width));
                 using (Bitmap before = shown())

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -94,6 +95,23 @@ namespace Step_Ana.NET.Tests
         public void Click(string handler)
         {
             Call(handler, null, EventArgs.Empty);
+        }
+
+        /// <summary>What the screen shows of a control's area, once the message loop has gone idle as after every handler of the program.</summary>
+        public Bitmap Shown(Control c, Rectangle area)
+        {
+            ApplicationContext loop = new ApplicationContext();
+            EventHandler idle = null;
+            idle = (s, e) => { Application.Idle -= idle; loop.ExitThread(); };
+            Application.Idle += idle;
+            Application.Run(loop);
+            for (int i = 0; i < 10; i++) Application.DoEvents();
+            Bitmap bmp = new Bitmap(area.Width, area.Height);
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                g.CopyFromScreen(c.PointToScreen(area.Location), Point.Empty, area.Size);
+            }
+            return bmp;
         }
 
         public void ShowPage(int index)

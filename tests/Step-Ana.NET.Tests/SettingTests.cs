@@ -44,11 +44,8 @@ namespace Step_Ana.NET.Tests
                 Control title = h.Get<Control>("tableLayoutPanelTabCom_CmpSetTitle");
                 Func<Control, Point, Color> shown = (c, p) =>
                 {
-                    for (int i = 0; i < 10; i++) Application.DoEvents();
-                    using (Bitmap bmp = new Bitmap(1, 1))
-                    using (Graphics g = Graphics.FromImage(bmp))
+                    using (Bitmap bmp = h.Shown(c, new Rectangle(p, new Size(1, 1))))
                     {
-                        g.CopyFromScreen(c.PointToScreen(p), Point.Empty, new Size(1, 1));
                         return bmp.GetPixel(0, 0);
                     }
                 };
