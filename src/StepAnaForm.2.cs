@@ -189,11 +189,11 @@ namespace Step_Ana.NET
                        imageRect.Height);
 
             // 初回
-            if (Double.IsNaN(chartObj.ChartAreas["Default"].AxisX.ScaleView.Position))
+            if (printingPageIndex == 0 || Double.IsNaN(chartObj.ChartAreas["Default"].AxisX.ScaleView.Position))
             {
-                // A NaN position means the view was never scrolled, so this is the first page. The
-                // index is reset and the view is moved to the axis minimum so the next scroll
-                // starts from a known place.
+                // A page index of zero (no job yet, or the last one finished) or a NaN position (the
+                // view was never scrolled) means this is the first page. The index is reset and the
+                // view is moved to the axis minimum so the next scroll starts from a known place.
                 printingPageIndex = 0;
                 chartObj.ChartAreas["Default"].AxisX.ScaleView.Position = chartObj.ChartAreas["Default"].AxisX.Minimum;
             }
@@ -293,11 +293,19 @@ namespace Step_Ana.NET
                 return null;
             }
 
-            // The file is opened only if it exists. A stream left open by a failed Deserialize is
-            // not closed here, because there is no try block.
+            // The file is opened only if it exists. A file that cannot be deserialized, such as one
+            // left half written, gives null as a missing one does, and the stream is closed either way.
             var stream = new FileStream(path, FileMode.Open, FileAccess.Read);
             var bf = new BinaryFormatter();
-            object instance = bf.Deserialize(stream);
+            object instance;
+            try
+            {
+                instance = bf.Deserialize(stream);
+            }
+            catch
+            {
+                instance = null;
+            }
             stream.Close();
             return instance;
         }
@@ -319,13 +327,14 @@ namespace Step_Ana.NET
             }
 
             // Any failure while creating or writing the file only shows a message with the path.
-            // The caller is not told that the save failed.
+            // The caller is not told that the save failed. The stream is closed either way.
             try
             {
-                var stream = new FileStream(path, FileMode.Create, FileAccess.Write);
-                var bf = new BinaryFormatter();
-                bf.Serialize(stream, obj);
-                stream.Close();
+                using (var stream = new FileStream(path, FileMode.Create, FileAccess.Write))
+                {
+                    var bf = new BinaryFormatter();
+                    bf.Serialize(stream, obj);
+                }
             }
             catch
             {
@@ -371,16 +380,18 @@ namespace Step_Ana.NET
         /// <param name="path">パス</param>
         public static void SaveToXmlFile(DataTable Instance, string path)
         {
-            // Every failure is swallowed, so a failed save leaves no sign.
+            // A failed save shows a message with the path, and the stream is closed either way.
             try
             {
-                var stream = new FileStream(path, FileMode.Create, FileAccess.Write);
-                var serializer = new XmlSerializer(typeof(DataTable));
-                serializer.Serialize(stream, Instance);
-                stream.Close();
+                using (var stream = new FileStream(path, FileMode.Create, FileAccess.Write))
+                {
+                    var serializer = new XmlSerializer(typeof(DataTable));
+                    serializer.Serialize(stream, Instance);
+                }
             }
             catch
             {
+                MessageBox.Show(String.Format("データを保存できませんでした。\n{0}\n", path));
             }
         }
 
@@ -439,8 +450,8 @@ namespace Step_Ana.NET
             else if (dgv.SelectedRows.Count == 1)
             {
                 // Column 8 holds the full file path, the same column that AnalysisMain reads as
-                // dr[8].
-                string path = (string)dr.Cells[8].Value;
+                // dr[8]. The selected row is opened, which need not be the current row.
+                string path = (string)dgv.SelectedRows[0].Cells[8].Value;
                 int position = 1;
                 EditorOpen(path, position, true);
                 return;
@@ -501,17 +512,24 @@ namespace Step_Ana.NET
             // A null DataRow switches AnalysisFile into listing mode. It writes coloured per-line
             // labels into richText and updates no table row. filetype and filename are not used in
             // this mode.
-            AnalysisFile(ref richText,
-                    null,
-                    filepath,
-                    "",
-                    "",
-                    regex_cmt_1,
-                    regex_cmt_2,
-                    regex_cmt_s,
-                    regex_cmt_e);
-            // The form is enabled again only if AnalysisFile returns normally. An exception while
-            // reading leaves the form disabled.
+            try
+            {
+                AnalysisFile(ref richText,
+                        null,
+                        filepath,
+                        "",
+                        "",
+                        regex_cmt_1,
+                        regex_cmt_2,
+                        regex_cmt_s,
+                        regex_cmt_e);
+            }
+            catch (IOException)
+            {
+                // A listed file that was moved or deleted since cannot be read. The message names
+                // it, and the form is enabled again below as after a normal listing.
+                MessageBox.Show(String.Format("ファイルを読み込めませんでした。\n{0}\n", filepath));
+            }
             this.Enabled = true;
             toolStripLabel.Text = "";
             toolStripLabel.Visible = false;
@@ -837,10 +855,10 @@ namespace Step_Ana.NET
             }
             else
             {
-                // Matches a block comment that opens and closes on the same line. The greedy .*
-                // runs to the last end marker, so two comments on one line are treated as one
-                // span.
-                regex_cmt_1 = new Regex(@"(?<nomatch1>^.*?)(?<comment1>" + work_BlkCmt_s + ".*" + work_BlkCmt_e + ")(?<nomatch2>.*)");
+                // Matches a block comment that opens and closes on the same line. The lazy .*?
+                // stops at the first end marker, so code between two comments on one line stays
+                // code.
+                regex_cmt_1 = new Regex(@"(?<nomatch1>^.*?)(?<comment1>" + work_BlkCmt_s + ".*?" + work_BlkCmt_e + ")(?<nomatch2>.*)");
             }
 
             // 行コメント

@@ -44,6 +44,7 @@ namespace Step_Ana.NET
             StringBuilder sbComment   = new StringBuilder();
             StringBuilder sbBackStr   = new StringBuilder();
             bool          ret         = false;
+            bool          start_line  = false;
 
             Match m;
 
@@ -144,6 +145,7 @@ namespace Step_Ana.NET
                             // opens and closes on one line is handled in this same call.
                             code                 = sbFrontstr.ToString();
                             commentStr3          = commentStr3 + sbComment.ToString();
+                            start_line           = true;
                             // This flag is passed by reference and carries over to the next line.
                             // It tells the caller that later lines are inside the block until an
                             // end marker clears it.
@@ -186,9 +188,9 @@ namespace Step_Ana.NET
             }
 
             // While a block is still open, whatever code is left on the line counts as comment and
-            // the code string is emptied. This runs last, so a block opened on this line also
-            // moves its tail text into the comment.
-            if(comment_line_flag) {
+            // the code string is emptied. A block opened on this line keeps the code before its
+            // start marker.
+            if(comment_line_flag && !start_line) {
                 ret = true;
                 commentStr3      = commentStr3 + code;
                 code             = "";
@@ -257,9 +259,10 @@ namespace Step_Ana.NET
                 RichText.AppendText(b);
 
                 RichText.AppendText("\r\n");
-                // The background colour is reset after the newline so the dark-red fill does not
-                // carry into the next appended line.
+                // The background colour and the font are reset after the newline so the dark-red
+                // fill and the bold do not carry into the next appended line.
                 RichText.SelectionBackColor = RichText.BackColor;
+                RichText.SelectionFont = RichText.Font;
 
                 return;
             }
@@ -343,7 +346,7 @@ namespace Step_Ana.NET
                 RichText.AppendText(a);
 
                 // This adds underline to the current selection style. The underline then applies
-                // to the text from the ※ mark to the end of the line.
+                // to the text from the ※ mark to the end of the line, and is reset after it.
                 System.Drawing.Font f = new System.Drawing.Font(RichText.SelectionFont.FontFamily,
                                                                 RichText.SelectionFont.Size,
                                                                 RichText.SelectionFont.Style | System.Drawing.FontStyle.Underline);
@@ -354,6 +357,7 @@ namespace Step_Ana.NET
 
                 RichText.AppendText("\r\n");
                 RichText.SelectionBackColor = RichText.BackColor;
+                RichText.SelectionFont = RichText.Font;
 
                 return;
             }

@@ -259,6 +259,7 @@ namespace Step_Ana.NET
                 {
                     RichTextOutLine(ref richTextBox1, infoline);
                 }
+                infoSr.Close();
             }
 
 			// キャレットの位置（文字の入力位置）を先頭に移動

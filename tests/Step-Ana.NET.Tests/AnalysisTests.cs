@@ -1,5 +1,6 @@
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -22,10 +23,13 @@ namespace Step_Ana.NET.Tests
         {
             using (FormHarness h = new FormHarness())
             {
-                h.RegisterAndAnalyse(1, FormHarness.MakeSources("a.c", Source, "a.h", "int h;\n"));
+                h.RegisterAndAnalyse(1, FormHarness.MakeSources("a.c", Source, "b.c", "int c; /* opens\n   closes */\n", "a.h", "int h;\n"));
                 DataRow row = h.Get<DataTable>("File1Table").Rows.Cast<DataRow>().Single(r => (string)r[0] == "a.c");
                 Assert.Equal(new object[] { 6, 2, 3, 1 }, new[] { row[1], row[2], row[3], row[4] });
-                Assert.Contains(h.Dialogs, d => d.Contains("ｿｰｽﾌｧｲﾙ:1") && d.Contains("ﾍｯﾀﾞﾌｧｲﾙ:1"));
+                // code before a block comment's start marker is still code
+                row = h.Get<DataTable>("File1Table").Rows.Cast<DataRow>().Single(r => (string)r[0] == "b.c");
+                Assert.Equal(new object[] { 2, 1, 1, 0 }, new[] { row[1], row[2], row[3], row[4] });
+                Assert.Contains(h.Dialogs, d => d.Contains("ｿｰｽﾌｧｲﾙ:2") && d.Contains("ﾍｯﾀﾞﾌｧｲﾙ:1"));
             }
         }
 
@@ -43,6 +47,12 @@ namespace Step_Ana.NET.Tests
                 Assert.Contains("空行ｽﾃｯﾌﾟ:    1(00002)│", lines);
                 Assert.Contains("ｺﾒﾝﾄｽﾃｯﾌﾟ:    2(00004)│   still block */", lines);
                 Assert.Contains("ｺｰﾄﾞｽﾃｯﾌﾟ:    2(00005)│int b; /* one line */", lines);
+                // a listed file deleted since: the message names it and the window is usable again
+                string path = (string)grid.Rows[0].Cells[8].Value;
+                File.Delete(path);
+                h.Call("File1GridView_KeyDown", grid, new KeyEventArgs(Keys.F6));
+                Assert.Contains(path, h.Dialogs.Last());
+                Assert.True(h.Form.Enabled);
             }
         }
 

@@ -18,7 +18,11 @@ namespace Step_Ana.NET.Tests
                 Assert.False(h.Get<ToolStripMenuItem>("eXCEL出力ファイルリストチャート画像EToolStripMenuItem").Enabled);
                 Assert.False(h.Get<GroupBox>("groupBoxTab1_FileOut").Enabled);
                 Assert.False(h.Get<GroupBox>("groupBoxTabCmp_Filter").Enabled);
-                Assert.StartsWith("■Step-Ana.NET", h.Get<RichTextBox>("richTextBox1").Text);
+                RichTextBox info = h.Get<RichTextBox>("richTextBox1");
+                Assert.StartsWith("■Step-Ana.NET", info.Text);
+                // the bold heading ends with its line
+                info.Select(info.GetFirstCharIndexFromLine(1), 1);
+                Assert.False(info.SelectionFont.Bold);
             }
         }
 
@@ -31,10 +35,18 @@ namespace Step_Ana.NET.Tests
                 h.Form.Close();
                 Assert.Contains(h.Dialogs, d => d.Contains("終了しますか"));
             }
+            string setting;
             using (FormHarness h = new FormHarness())
             {
                 Assert.Equal(ViewerTab_t.タブ8, h.Get<AppSettings>("myAppSettings").タブ幅);
                 Assert.Equal(8, h.Get<int>("ViewerTab"));
+                setting = h.Get<AppSettings>("myAppSettings").ユーザー設定ファイルの保存場所;
+            }
+            // a settings file that cannot be read back: the program starts with the defaults
+            System.IO.File.WriteAllText(setting, "broken");
+            using (FormHarness h = new FormHarness())
+            {
+                Assert.Equal(ViewerTab_t.タブ4, h.Get<AppSettings>("myAppSettings").タブ幅);
             }
         }
     }
