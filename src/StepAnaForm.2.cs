@@ -294,7 +294,7 @@ namespace Step_Ana.NET
             }
 
             // The file is opened only if it exists. A file that cannot be deserialized, such as one
-            // left half written, gives null as a missing one does, and the stream is closed either way.
+            // left half written, gives null as a missing one does. The stream is closed either way.
             var stream = new FileStream(path, FileMode.Open, FileAccess.Read);
             var bf = new BinaryFormatter();
             object instance;
@@ -391,7 +391,8 @@ namespace Step_Ana.NET
             }
             catch
             {
-                MessageBox.Show(String.Format("データを保存できませんでした。\n{0}\n", path));
+                var messageText = String.Format("データを保存できませんでした。\n{0}\n", path);
+                MessageBox.Show(messageText);
             }
         }
 
