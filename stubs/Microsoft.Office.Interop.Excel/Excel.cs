@@ -2,7 +2,7 @@
 // this machine. Only the members Step-Ana.NET calls are here; cell values, fonts, fills, merges,
 // borders, column widths and pasted pictures are kept in an EPPlus package and written to a real
 // .xlsx file by Workbook.SaveAs. XlWBATemplate, _Workbook and _Worksheet are the program's own
-// copies (src/Microsoft/Office/Interop/Excel) and are not declared again here.
+// copies (src/Microsoft/Office/Interop/Excel/EmbeddedTypes.cs) and are not declared again here.
 using System;
 using System.Drawing;
 using System.IO;
