@@ -168,22 +168,22 @@ namespace Step_Ana.NET
             bool boolValueShownAsLabel = Boolpointlabels;
             foreach (DataGridViewRow dr in dgv.Rows)
             {
-                // Index 1 keeps only source files and index 2 keeps only header files, matched on
-                // the text in column 7. Any other index, including -1 when nothing is selected,
-                // shows every row.
+                // SrcOnly keeps only source files and HeaderOnly keeps only header files, matched
+                // on the text in the Type column. Any other index, including -1 when nothing is
+                // selected, shows every row.
                 switch(FileType_Index)
                 {
-                    case 1:         // ｿｰｽﾌｧｲﾙのみ
+                    case (int)ChartFileType_t.SrcOnly:         // ｿｰｽﾌｧｲﾙのみ
                         // The cell must be non-null, because calling ToString on a null Value
                         // throws.
-                        if(dr.Cells[7].Value.ToString() != "ｿｰｽﾌｧｲﾙ")
+                        if(dr.Cells[(int)FileClm_t.Type].Value.ToString() != "ｿｰｽﾌｧｲﾙ")
                         {
                             continue;
                         }
                         break;
 
-                    case 2:         // ﾍｯﾀﾞﾌｧｲﾙのみ
-                        if(dr.Cells[7].Value.ToString() != "ﾍｯﾀﾞﾌｧｲﾙ")
+                    case (int)ChartFileType_t.HeaderOnly:         // ﾍｯﾀﾞﾌｧｲﾙのみ
+                        if(dr.Cells[(int)FileClm_t.Type].Value.ToString() != "ﾍｯﾀﾞﾌｧｲﾙ")
                         {
                             continue;
                         }
@@ -213,8 +213,8 @@ namespace Step_Ana.NET
                     // The "(No.n)" suffix uses the 1-based grid row index. This keeps X labels
                     // unique when two files share a name, because the row number is counted before
                     // filtering and so stays the same whichever filter is on.
-                    DispStr = string.Format("{0} (No.{1})",dr.Cells[0].Value ,(dr.Index+1));
-                    data.SetValueXY(DispStr , dr.Cells[1].Value.ToString());
+                    DispStr = string.Format("{0} (No.{1})",dr.Cells[(int)FileClm_t.Name].Value ,(dr.Index+1));
+                    data.SetValueXY(DispStr , dr.Cells[(int)FileClm_t.TotalStep].Value.ToString());
                     // The series names in ALChart are also the keys into ct.Series. Points are
                     // found by name, so the strings added above and the lookups here must match.
                     ct.Series[ALChart[0].ToString()].Points.Add(data);
@@ -229,9 +229,9 @@ namespace Step_Ana.NET
 
                     total = 0;
                     addcount = 0;
-                    DispStr = string.Format("{0} (No.{1})",dr.Cells[0].Value ,(dr.Index+1));
+                    DispStr = string.Format("{0} (No.{1})",dr.Cells[(int)FileClm_t.Name].Value ,(dr.Index+1));
 
-                    val = System.Convert.ToInt32(dr.Cells[2].Value);
+                    val = System.Convert.ToInt32(dr.Cells[(int)FileClm_t.FileCodeStep].Value);
                     total += val;
                     data1.SetValueXY(DispStr , val.ToString());
                     ct.Series[(ALChart[addcount++]).ToString()].Points.Add(data1);
@@ -239,9 +239,9 @@ namespace Step_Ana.NET
 
                     // The second series holds everything that is not code, found by subtracting
                     // the code count from the total. For a total of 150 with 100 code lines, the
-                    // series gets 50. Column 1 is cast directly to int, so it must hold a boxed
-                    // int, while column 2 goes through Convert.
-                    data2.SetValueXY(DispStr, ((int)dr.Cells[1].Value - total).ToString());
+                    // series gets 50. TotalStep is cast directly to int, so it must hold a boxed
+                    // int, while FileCodeStep goes through Convert.
+                    data2.SetValueXY(DispStr, ((int)dr.Cells[(int)FileClm_t.TotalStep].Value - total).ToString());
                     ct.Series[(ALChart[addcount++]).ToString()].Points.Add(data2);
                     data2.IsValueShownAsLabel = boolValueShownAsLabel;
                     // END
@@ -255,21 +255,21 @@ namespace Step_Ana.NET
                     total = 0;
                     addcount = 0;
 
-                    DispStr = string.Format("{0} (No.{1})",dr.Cells[0].Value ,(dr.Index+1));
+                    DispStr = string.Format("{0} (No.{1})",dr.Cells[(int)FileClm_t.Name].Value ,(dr.Index+1));
 
-                    val = System.Convert.ToInt32(dr.Cells[2].Value);
+                    val = System.Convert.ToInt32(dr.Cells[(int)FileClm_t.FileCodeStep].Value);
                     total += val;
                     data.SetValueXY(DispStr , val.ToString());
                     ct.Series[(ALChart[addcount++]).ToString()].Points.Add(data);
                     data.IsValueShownAsLabel = boolValueShownAsLabel;
 
-                    val = System.Convert.ToInt32(dr.Cells[3].Value);
+                    val = System.Convert.ToInt32(dr.Cells[(int)FileClm_t.FileCmtStep].Value);
                     total += val;
                     data1.SetValueXY(DispStr , val.ToString());
                     ct.Series[(ALChart[addcount++]).ToString()].Points.Add(data1);
                     data1.IsValueShownAsLabel = boolValueShownAsLabel;
 
-                    val = System.Convert.ToInt32(dr.Cells[4].Value);
+                    val = System.Convert.ToInt32(dr.Cells[(int)FileClm_t.FileNopStep].Value);
                     total += val;
                     data2.SetValueXY(DispStr , val.ToString());
                     ct.Series[(ALChart[addcount++]).ToString()].Points.Add(data2);
@@ -382,17 +382,17 @@ namespace Step_Ana.NET
                 {
                     switch(SelectedItemPos)
                     {
-                        case 1:         // ｿｰｽﾌｧｲﾙのみ
-                            // In the comparison grid the file type is in column 12, not in column
-                            // 7 as in the per-file grids.
-                            if(dr.Cells[12].Value.ToString() != "ｿｰｽﾌｧｲﾙ")
+                        case (int)ChartFileType_t.SrcOnly:         // ｿｰｽﾌｧｲﾙのみ
+                            // In the comparison grid the file type is in FileCmpClm_t.Type, not in
+                            // FileClm_t.Type as in the per-file grids.
+                            if(dr.Cells[(int)FileCmpClm_t.Type].Value.ToString() != "ｿｰｽﾌｧｲﾙ")
                             {
                                 continue;
                             }
                             break;
 
-                        case 2:         // ﾍｯﾀﾞﾌｧｲﾙのみ
-                            if(dr.Cells[12].Value.ToString() != "ﾍｯﾀﾞﾌｧｲﾙ")
+                        case (int)ChartFileType_t.HeaderOnly:         // ﾍｯﾀﾞﾌｧｲﾙのみ
+                            if(dr.Cells[(int)FileCmpClm_t.Type].Value.ToString() != "ﾍｯﾀﾞﾌｧｲﾙ")
                             {
                                 continue;
                             }
@@ -404,9 +404,9 @@ namespace Step_Ana.NET
 
                     if (checkBox_TabCmpFilterDiff.Checked)
                     {
-                        // With this filter on, rows whose column 13 is "-" are left out of both
+                        // With this filter on, rows whose Diff column is "-" are left out of both
                         // series.
-                        if (dr.Cells[13].Value.ToString() == "-")
+                        if (dr.Cells[(int)FileCmpClm_t.Diff].Value.ToString() == "-")
                         {
                             // 相違ﾃﾞｰﾀは表示しない
                             continue;
@@ -434,25 +434,25 @@ namespace Step_Ana.NET
                     {
                         if(i == 0)
                         {
-                            CellPos = 1;
+                            CellPos = (int)FileCmpClm_t.TotalStep1;
                         }
                         else
                         {
-                            CellPos = 2;
+                            CellPos = (int)FileCmpClm_t.TotalStep2;
                         }
-                        // The columns hold pairs, first set then second: 1 and 2 for total lines,
-                        // 4 and 5 for code lines.
+                        // The columns hold pairs, first set then second: TotalStep1 and TotalStep2
+                        // for total lines, FileCodeStep1 and FileCodeStep2 for code lines.
                         YData = (int)dr.Cells[CellPos].Value;
                     }
                     else if(radioButtonTabCmp_Code.Checked)
                     {
                         if(i == 0)
                         {
-                            CellPos = 4;
+                            CellPos = (int)FileCmpClm_t.FileCodeStep1;
                         }
                         else
                         {
-                            CellPos = 5;
+                            CellPos = (int)FileCmpClm_t.FileCodeStep2;
                         }
                         YData = (int)dr.Cells[CellPos].Value;
                     }
@@ -460,8 +460,8 @@ namespace Step_Ana.NET
                     {
                         if(radioButtonTabCmp_DiffCode.Checked)          // 差分数=ｺｰﾄﾞ合計=ｺｰﾄ+その他
                         {
-                            int a = (int)dr.Cells[4].Value;
-                            int b = (int)dr.Cells[5].Value;
+                            int a = (int)dr.Cells[(int)FileCmpClm_t.FileCodeStep1].Value;
+                            int b = (int)dr.Cells[(int)FileCmpClm_t.FileCodeStep2].Value;
                             if(!GetDiffOutYdata(a , b , i , out YData ))
                             {
                                 continue;
@@ -469,8 +469,8 @@ namespace Step_Ana.NET
                         }
                         else if(radioButtonTabCmp_DiffTotalStep.Checked)          // 差分総ｽﾃｯﾌﾟ
                         {
-                            int a = (int)dr.Cells[1].Value;
-                            int b = (int)dr.Cells[2].Value;
+                            int a = (int)dr.Cells[(int)FileCmpClm_t.TotalStep1].Value;
+                            int b = (int)dr.Cells[(int)FileCmpClm_t.TotalStep2].Value;
 
                             if(!GetDiffOutYdata(a , b , i , out YData ))
                             {
@@ -488,7 +488,7 @@ namespace Step_Ana.NET
 
                     // The row label is the same in both passes, so points from the two series
                     // share X categories.
-                    DispStr = string.Format("{0} (No.{1})",dr.Cells[0].Value.ToString() , (dr.Index+1));
+                    DispStr = string.Format("{0} (No.{1})",dr.Cells[(int)FileCmpClm_t.Name].Value.ToString() , (dr.Index+1));
 
                     data.SetValueXY(DispStr , YData);
                     ct.Series[ALChart[i].ToString()].Points.Add(data);
@@ -500,13 +500,13 @@ namespace Step_Ana.NET
             }
         }
         /// <summary>
-        /// True when columns 7 and 8 match and columns 9 and 10 match, compared as text. Each cell
+        /// True when the two times match and the two sizes match, compared as text. Each cell
         /// must be non-null.
         /// </summary>
         private bool CmpSameFile(DataGridViewRow dgvr)
         {
-            if (dgvr.Cells[7].Value.ToString() == dgvr.Cells[8].Value.ToString()
-             && dgvr.Cells[9].Value.ToString() == dgvr.Cells[10].Value.ToString())
+            if (dgvr.Cells[(int)FileCmpClm_t.Time1].Value.ToString() == dgvr.Cells[(int)FileCmpClm_t.Time2].Value.ToString()
+             && dgvr.Cells[(int)FileCmpClm_t.Size1].Value.ToString() == dgvr.Cells[(int)FileCmpClm_t.Size2].Value.ToString())
             {
                 return true;
             }

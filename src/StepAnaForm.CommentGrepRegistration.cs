@@ -539,8 +539,8 @@ namespace Step_Ana.NET
             GetRegexCmt(ref regex_cmt_1, ref regex_cmt_2, ref regex_cmt_s, ref regex_cmt_e);
 
             foreach (DataRow dr in dTbl.Rows) {
-                string filepath = dr[8].ToString();
-                string filetype = dr[7].ToString();
+                string filepath = dr[(int)FileClm_t.Path].ToString();
+                string filetype = dr[(int)FileClm_t.Type].ToString();
                 if ((radioButton_GrepSrcOnly.Checked && filetype != "ｿｰｽﾌｧｲﾙ")
                  || (radioButton_GrepHeaderOnly.Checked && filetype != "ﾍｯﾀﾞﾌｧｲﾙ")
                  || !File.Exists(filepath)) {
@@ -730,15 +730,15 @@ namespace Step_Ana.NET
             // The grid is detached while rows are added, and it is attached again after the scan
             // finishes.
             dgv.DataSource = null;
-            ProgressType = 1;
+            ProgressType = (int)ProgressType_t.analysis;
             toolStripLabel.Text = "登録中･･･";
             toolStripLabel.Visible = true;
 
-            // The set is filled with the paths already in column 8 of the table. This ensures that
-            // a file dropped again, or found by two patterns, is added only once.
+            // The set is filled with the paths already in the table's Path column. This ensures
+            // that a file dropped again, or found by two patterns, is added only once.
             hsTableFile.Clear();
             foreach(DataRow d in dTbl.Rows) {
-                hsTableFile.Add(d[8].ToString());
+                hsTableFile.Add(d[(int)FileClm_t.Path].ToString());
             }
 
             if(FileSrcExtension != null) {
@@ -750,11 +750,11 @@ namespace Step_Ana.NET
                 extvalue = "ｿｰｽﾌｧｲﾙ";
         
                 foreach (var vst in vs) {
-                    // DoEvents lets the Esc handler set ProgressType to 2 during the scan. Every
+                    // DoEvents lets the Esc handler set ProgressType to stop during the scan. Every
                     // loop level checks for this value and stops.
                     Application.DoEvents();
 
-                    if (ProgressType == 2) {
+                    if (ProgressType == (int)ProgressType_t.stop) {
                         // ESC KEY Push
                         break;
                     }
@@ -762,7 +762,7 @@ namespace Step_Ana.NET
                     foreach (var filpth in filepath) {
                         Application.DoEvents();
 
-                        if (ProgressType == 2) {
+                        if (ProgressType == (int)ProgressType_t.stop) {
                             // ESC KEY Push
                             break;
                         }
@@ -791,7 +791,7 @@ namespace Step_Ana.NET
 
                         foreach (string file in files) {
                             Application.DoEvents();
-                            if (ProgressType == 2) {
+                            if (ProgressType == (int)ProgressType_t.stop) {
                                 // ESC KEY Push
                                 break;
                             }
@@ -826,7 +826,7 @@ namespace Step_Ana.NET
                 foreach (var vst in vs) {
                     Application.DoEvents();
 
-                    if (ProgressType == 2) {
+                    if (ProgressType == (int)ProgressType_t.stop) {
                         // ESC KEY Push
                         break;
                     }
@@ -834,7 +834,7 @@ namespace Step_Ana.NET
                     foreach (var filpth in filepath) {
                         Application.DoEvents();
 
-                        if (ProgressType == 2) {
+                        if (ProgressType == (int)ProgressType_t.stop) {
                             // ESC KEY Push
                             break;
                         }
@@ -858,7 +858,7 @@ namespace Step_Ana.NET
                         foreach (string file in files2) {
                             Application.DoEvents();
 
-                            if (ProgressType == 2) {
+                            if (ProgressType == (int)ProgressType_t.stop) {
                                 // ESC KEY Push
                                 break;
                             }
@@ -894,7 +894,7 @@ namespace Step_Ana.NET
 
                 ret = false;
 
-            } else if(ProgressType == 2) {
+            } else if(ProgressType == (int)ProgressType_t.stop) {
                 // ESC KEY Push
                 string str = string.Format("解析ﾌｧｲﾙ登録中断しました。（ESCキー押下検出）");
                 MessageBox.Show(str);
@@ -904,7 +904,7 @@ namespace Step_Ana.NET
             } else {
                 // The prompt to start the analysis is shown only when the first tab is not
                 // selected.
-                if (tabControlMain.SelectedIndex != 0) {
+                if (tabControlMain.SelectedIndex != (int)TabPage_t.ComSetting) {
                     string str = string.Format("解析ﾌｧｲﾙ登録完了しました。\nｿｰｽﾌｧｲﾙ:{0}\nﾍｯﾀﾞﾌｧｲﾙ:{1}\n\n" 
                                               +"引き続き解析を開始しますか？\n" 
                                               +"（※解析不要なファイルを削除する場合はキャンセル）", SrcCnt, HeaderCnt);
@@ -922,7 +922,7 @@ namespace Step_Ana.NET
                 }
             }
             // ProgressType is reset only after the Esc test above, so a stopped scan reports the stop.
-            ProgressType = 0;
+            ProgressType = (int)ProgressType_t.normal;
 
             return ret;
         }
@@ -935,19 +935,19 @@ namespace Step_Ana.NET
                                  string filepath,
                                  string totalstep)
         {
-            // The column order must match the table layout. Column 8 holds the full path, which is
+            // The column order must match the table layout. Path holds the full path, which is
             // read back for duplicate checks and for the comparison.
             var row = dt.NewRow();
 
-            row[0] = name;
-            row[1] = totalstep;
-            row[2] = 0;
-            row[3] = 0;
-            row[4] = 0;
-            row[5] = time;
-            row[6] = size;
-            row[7] = type;
-            row[8] = filepath;
+            row[(int)FileClm_t.Name] = name;
+            row[(int)FileClm_t.TotalStep] = totalstep;
+            row[(int)FileClm_t.FileCodeStep] = 0;
+            row[(int)FileClm_t.FileCmtStep] = 0;
+            row[(int)FileClm_t.FileNopStep] = 0;
+            row[(int)FileClm_t.Time] = time;
+            row[(int)FileClm_t.Size] = size;
+            row[(int)FileClm_t.Type] = type;
+            row[(int)FileClm_t.Path] = filepath;
 
             dt.Rows.Add(row);
         }
@@ -970,21 +970,21 @@ namespace Step_Ana.NET
         {
             var row = FileCmpTable.NewRow();
 
-            row[0]  = name;
-            row[1]  = totalstep1;
-            row[2]  = totalstep2;
-            row[3]  = totalstepDiff;
-            row[4]  = codestep1;
-            row[5]  = codestep2;
-            row[6]  = codestepDiff;
-            row[7]  = time1;
-            row[8]  = time2;
-            row[9]  = size1;
-            row[10] = size2;
-            row[11] = sizeDiff;
-            row[12] = type;
-            row[13] = diff;
-            row[14] = path;
+            row[(int)FileCmpClm_t.Name] = name;
+            row[(int)FileCmpClm_t.TotalStep1] = totalstep1;
+            row[(int)FileCmpClm_t.TotalStep2] = totalstep2;
+            row[(int)FileCmpClm_t.TotalStepDiff] = totalstepDiff;
+            row[(int)FileCmpClm_t.FileCodeStep1] = codestep1;
+            row[(int)FileCmpClm_t.FileCodeStep2] = codestep2;
+            row[(int)FileCmpClm_t.FileCodeStepDiff] = codestepDiff;
+            row[(int)FileCmpClm_t.Time1] = time1;
+            row[(int)FileCmpClm_t.Time2] = time2;
+            row[(int)FileCmpClm_t.Size1] = size1;
+            row[(int)FileCmpClm_t.Size2] = size2;
+            row[(int)FileCmpClm_t.SizeDiff] = sizeDiff;
+            row[(int)FileCmpClm_t.Type] = type;
+            row[(int)FileCmpClm_t.Diff] = diff;
+            row[(int)FileCmpClm_t.RelativePath] = path;
 
             FileCmpTable.Rows.Add(row);
         }
@@ -998,23 +998,23 @@ namespace Step_Ana.NET
                 // Substring cuts off the stored root length, so the compare key is the path
                 // relative to the dropped folder. This throws an exception if a path is shorter
                 // than the stored root.
-                path1 = row1.Cells[8].Value.ToString().Substring(RootPath_File1Data.Length);
+                path1 = row1.Cells[(int)FileClm_t.Path].Value.ToString().Substring(RootPath_File1Data.Length);
                 // At first, every file from list 1 is entered as having no match in list 2. The
                 // difference columns are set equal to the list-1 values, and the list-2 side is
                 // set to zero.
-                SetFileCmpData(row1.Cells[0].Value.ToString(),
-                               row1.Cells[1].Value.ToString(),
+                SetFileCmpData(row1.Cells[(int)FileClm_t.Name].Value.ToString(),
+                               row1.Cells[(int)FileClm_t.TotalStep].Value.ToString(),
                                "0",
-                               row1.Cells[1].Value.ToString(),
-                               row1.Cells[2].Value.ToString(),
+                               row1.Cells[(int)FileClm_t.TotalStep].Value.ToString(),
+                               row1.Cells[(int)FileClm_t.FileCodeStep].Value.ToString(),
                                ("0"),
-                               row1.Cells[2].Value.ToString(),
-                               row1.Cells[5].Value.ToString(),
+                               row1.Cells[(int)FileClm_t.FileCodeStep].Value.ToString(),
+                               row1.Cells[(int)FileClm_t.Time].Value.ToString(),
                                "(ﾌｧｲﾙなし)",
-                               row1.Cells[6].Value.ToString(),
+                               row1.Cells[(int)FileClm_t.Size].Value.ToString(),
                                "0",
-                               row1.Cells[6].Value.ToString(),
-                               row1.Cells[7].Value.ToString(),
+                               row1.Cells[(int)FileClm_t.Size].Value.ToString(),
+                               row1.Cells[(int)FileClm_t.Type].Value.ToString(),
                                "-",
                                path1);
             }
@@ -1023,40 +1023,40 @@ namespace Step_Ana.NET
             bool samef;
             foreach (DataGridViewRow row2 in File2GridView.Rows) {
                 samef = false;
-                comparepath = row2.Cells[8].Value.ToString().Substring(RootPath_File2Data.Length);
+                comparepath = row2.Cells[(int)FileClm_t.Path].Value.ToString().Substring(RootPath_File2Data.Length);
                 // The lookup goes through the grid rows bound to FileCmpTable, so a match depends
                 // on the grid already showing the rows added above. The search is linear, and only
                 // the first row with the same relative path is updated.
                 foreach (DataGridViewRow vf in FileCmpGridView.Rows) {
-                    if (comparepath == vf.Cells[14].Value.ToString()) {
-                        vf.Cells[2].Value  = row2.Cells[1].Value.ToString();
+                    if (comparepath == vf.Cells[(int)FileCmpClm_t.RelativePath].Value.ToString()) {
+                        vf.Cells[(int)FileCmpClm_t.TotalStep2].Value = row2.Cells[(int)FileClm_t.TotalStep].Value.ToString();
                         // The unboxing casts need the cells to hold boxed ints. The differences
                         // are stored as absolute values; for example, 120 and 95 both give 25.
-                        int z1             = (int)vf.Cells[1].Value;
-                        int z2             = (int)row2.Cells[1].Value;
+                        int z1 = (int)vf.Cells[(int)FileCmpClm_t.TotalStep1].Value;
+                        int z2 = (int)row2.Cells[(int)FileClm_t.TotalStep].Value;
                         if(z1 > z2) {
-                            vf.Cells[3].Value  = (z1 - z2);
+                            vf.Cells[(int)FileCmpClm_t.TotalStepDiff].Value = (z1 - z2);
                         } else {
-                            vf.Cells[3].Value  = (z2 - z1);
+                            vf.Cells[(int)FileCmpClm_t.TotalStepDiff].Value = (z2 - z1);
                         }
-                        vf.Cells[5].Value  = row2.Cells[2].Value.ToString();
-                        z1                 = (int)vf.Cells[4].Value;
-                        z2                 = (int)row2.Cells[2].Value;
+                        vf.Cells[(int)FileCmpClm_t.FileCodeStep2].Value = row2.Cells[(int)FileClm_t.FileCodeStep].Value.ToString();
+                        z1 = (int)vf.Cells[(int)FileCmpClm_t.FileCodeStep1].Value;
+                        z2 = (int)row2.Cells[(int)FileClm_t.FileCodeStep].Value;
                         if(z1 > z2) {
-                            vf.Cells[6].Value  = (z1 - z2);
+                            vf.Cells[(int)FileCmpClm_t.FileCodeStepDiff].Value = (z1 - z2);
                         } else {
-                            vf.Cells[6].Value  = (z2 - z1);
+                            vf.Cells[(int)FileCmpClm_t.FileCodeStepDiff].Value = (z2 - z1);
                         }
-                        vf.Cells[8].Value  = row2.Cells[5].Value.ToString();
-                        vf.Cells[10].Value = row2.Cells[6].Value.ToString();
-                        z1                  = (int)vf.Cells[9].Value;
-                        z2                  = (int)row2.Cells[6].Value;
+                        vf.Cells[(int)FileCmpClm_t.Time2].Value = row2.Cells[(int)FileClm_t.Time].Value.ToString();
+                        vf.Cells[(int)FileCmpClm_t.Size2].Value = row2.Cells[(int)FileClm_t.Size].Value.ToString();
+                        z1 = (int)vf.Cells[(int)FileCmpClm_t.Size1].Value;
+                        z2 = (int)row2.Cells[(int)FileClm_t.Size].Value;
                         if(z1 > z2) {
-                            vf.Cells[11].Value = (z1 - z2);
+                            vf.Cells[(int)FileCmpClm_t.SizeDiff].Value = (z1 - z2);
                         } else {
-                            vf.Cells[11].Value = (z2 - z1);
+                            vf.Cells[(int)FileCmpClm_t.SizeDiff].Value = (z2 - z1);
                         }
-                        vf.Cells[14].Value = comparepath;
+                        vf.Cells[(int)FileCmpClm_t.RelativePath].Value = comparepath;
 
                         samef              = true;
                         break;
@@ -1066,19 +1066,19 @@ namespace Step_Ana.NET
                 // A file that appears only in list 2 is added with zeros on the list-1 side, and
                 // its differences are equal to its own values.
                 if (!samef) {
-                    SetFileCmpData(row2.Cells[0].Value.ToString(),
+                    SetFileCmpData(row2.Cells[(int)FileClm_t.Name].Value.ToString(),
                                    "0",
-                                   row2.Cells[1].Value.ToString(),
-                                   row2.Cells[1].Value.ToString(),
+                                   row2.Cells[(int)FileClm_t.TotalStep].Value.ToString(),
+                                   row2.Cells[(int)FileClm_t.TotalStep].Value.ToString(),
                                    "0",
-                                   row2.Cells[2].Value.ToString(),
-                                   row2.Cells[2].Value.ToString(),
+                                   row2.Cells[(int)FileClm_t.FileCodeStep].Value.ToString(),
+                                   row2.Cells[(int)FileClm_t.FileCodeStep].Value.ToString(),
                                    "(ﾌｧｲﾙなし)",
-                                   row2.Cells[5].Value.ToString(),
+                                   row2.Cells[(int)FileClm_t.Time].Value.ToString(),
                                    "0",
-                                   row2.Cells[6].Value.ToString(),
-                                   row2.Cells[6].Value.ToString(),
-                                   row2.Cells[7].Value.ToString(),
+                                   row2.Cells[(int)FileClm_t.Size].Value.ToString(),
+                                   row2.Cells[(int)FileClm_t.Size].Value.ToString(),
+                                   row2.Cells[(int)FileClm_t.Type].Value.ToString(),
                                    "-",
                                    comparepath);
                 }
@@ -1088,7 +1088,7 @@ namespace Step_Ana.NET
             // exist on one side only as well as rows that were matched.
             foreach (DataGridViewRow vf in FileCmpGridView.Rows) {
                 if (!CmpSameFile(vf)) {
-                    vf.Cells[13].Value = "差異あり";
+                    vf.Cells[(int)FileCmpClm_t.Diff].Value = "差異あり";
                 }
             }
 
@@ -1105,12 +1105,12 @@ namespace Step_Ana.NET
         {
             var row = AnaTable.NewRow();
 
-            row[0] = type;
-            row[1] = src;
-            row[2] = header;
-            row[3] = linecmt;
-            row[4] = blkcmt_s;
-            row[5] = blkcmt_e;
+            row[(int)AnaClm_t.Type] = type;
+            row[(int)AnaClm_t.SrcExtension] = src;
+            row[(int)AnaClm_t.HeaderExtension] = header;
+            row[(int)AnaClm_t.LineCmt] = linecmt;
+            row[(int)AnaClm_t.BlkCmt_S] = blkcmt_s;
+            row[(int)AnaClm_t.BlkCmt_E] = blkcmt_e;
 
 
             AnaTable.Rows.Add(row);

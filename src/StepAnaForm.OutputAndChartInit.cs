@@ -138,10 +138,10 @@ namespace Step_Ana.NET
                 // while the export is running.
                 Application.DoEvents();
 
-                // ProgressType 2 means a forced exit. It is checked after DoEvents so that a
+                // ProgressType stop means a forced exit. It is checked after DoEvents so that a
                 // cancel made during this row's message pumping ends the loop. Rows already
                 // written stay on the sheet.
-                if (ProgressType == 2) break;  //強制Exitの場合は抜ける
+                if (ProgressType == (int)ProgressType_t.stop) break;  //強制Exitの場合は抜ける
              }
 
             // The last group has no following row with a new name to trigger its merge, so it is

@@ -50,7 +50,7 @@ namespace Step_Ana.NET
         // Tab1 用紙の向き
         private void comboBoxTab1_PageOrientation_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (comboBoxTab1_PageOrientation.SelectedIndex == 1)
+            if (comboBoxTab1_PageOrientation.SelectedIndex == (int)PageOrientation_t.横方向)
             {
                 chartTab1_Left.Printing.PrintDocument.DefaultPageSettings.Landscape = true;
                 return;
@@ -61,7 +61,7 @@ namespace Step_Ana.NET
         // Tab2 用紙の向き
         private void comboBoxTab2_PageOrientation_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (comboBoxTab2_PageOrientation.SelectedIndex == 1)
+            if (comboBoxTab2_PageOrientation.SelectedIndex == (int)PageOrientation_t.横方向)
             {
                 chartTab2_Left.Printing.PrintDocument.DefaultPageSettings.Landscape = true;
                 return;
@@ -72,7 +72,7 @@ namespace Step_Ana.NET
         // Tab比較 用紙の向き
         private void comboBoxTabCmp_PageOrientation_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (comboBoxTabCmp_PageOrientation.SelectedIndex == 1)
+            if (comboBoxTabCmp_PageOrientation.SelectedIndex == (int)PageOrientation_t.横方向)
             {
                 chartTabCmp_Left.Printing.PrintDocument.DefaultPageSettings.Landscape = true;
                 return;
@@ -450,9 +450,9 @@ namespace Step_Ana.NET
             }
             else if (dgv.SelectedRows.Count == 1)
             {
-                // Column 8 holds the full file path, the same column that AnalysisMain reads as
-                // dr[8]. The selected row is opened, which need not be the current row.
-                string path = (string)dgv.SelectedRows[0].Cells[8].Value;
+                // The Path column holds the full file path, as AnalysisMain reads it. The selected
+                // row is opened, which need not be the current row.
+                string path = (string)dgv.SelectedRows[0].Cells[(int)FileClm_t.Path].Value;
                 int position = 1;
                 EditorOpen(path, position, true);
                 return;
@@ -475,7 +475,7 @@ namespace Step_Ana.NET
             // MULTI open
             foreach (DataGridViewRow r in dgv.SelectedRows)
             {
-                string path = (string)r.Cells[8].Value;
+                string path = (string)r.Cells[(int)FileClm_t.Path].Value;
                 int position = 1;
                 EditorOpen(path, position, false);
             }
@@ -494,7 +494,7 @@ namespace Step_Ana.NET
             DataGridViewRow dr = dgv.CurrentRow;
             if (dr == null) return;
 
-            string filepath = (string)dr.Cells[8].Value;
+            string filepath = (string)dr.Cells[(int)FileClm_t.Path].Value;
 
             Regex regex_cmt_1 = null;
             Regex regex_cmt_2 = null;
@@ -921,10 +921,9 @@ namespace Step_Ana.NET
             if (dTbl.Rows.Count == 0) return;
             int startTickCount = Environment.TickCount;     // 時間計測
             
-            // ProgressType 1 means running and 2 means stop. The loop checks for 2 after every
-            // row, so 2 has to be set elsewhere while DoEvents is pumping messages. It is reset to
-            // 0 at the end.
-            ProgressType = 1;
+            // The loop checks for stop after every row, so stop has to be set elsewhere while
+            // DoEvents is pumping messages. It is reset to normal at the end.
+            ProgressType = (int)ProgressType_t.analysis;
 
             this.Enabled = false;                           // 画面無効化
             toolStripLabel.Text = "解析中･･･";
@@ -954,11 +953,10 @@ namespace Step_Ana.NET
             // 解析中データにて再作成
             foreach (DataRow dr in dTbl.Rows)
             {
-                // Column layout used here: 0 is the name, 7 is the type, 8 is the path, and 1 to 4
-                // receive the counts in AnalysisFile.
-                string filepath = dr[8].ToString();
-                string filetype = dr[7].ToString();
-                string filename = dr[0].ToString();
+                // The count columns, TotalStep to FileNopStep, are filled in AnalysisFile.
+                string filepath = dr[(int)FileClm_t.Path].ToString();
+                string filetype = dr[(int)FileClm_t.Type].ToString();
+                string filename = dr[(int)FileClm_t.Name].ToString();
 
                 if (File.Exists(filepath))
                 {
@@ -979,7 +977,7 @@ namespace Step_Ana.NET
                 // Pumps messages so the progress bar repaints and the stop key can be seen during
                 // the synchronous loop.
                 Application.DoEvents();
-                if (ProgressType == 2) break;
+                if (ProgressType == (int)ProgressType_t.stop) break;
             }
 
             // datatable filling
@@ -1003,7 +1001,7 @@ namespace Step_Ana.NET
             startTickCount = Environment.TickCount - startTickCount;
 
             String s;
-            if (ProgressType == 2)
+            if (ProgressType == (int)ProgressType_t.stop)
             {
                 s = "処理中断しました。（ESCキー押下検出）";
             }
@@ -1011,7 +1009,7 @@ namespace Step_Ana.NET
             {
                 s = "解析完了しました。";
             }
-            ProgressType = 0;
+            ProgressType = (int)ProgressType_t.normal;
             
             //插入結果集計計時
             String result_str = String.Format("{0}\n解析時間: {1}.{2}秒\n\n", s, startTickCount / 1000, startTickCount % 1000);
@@ -1151,10 +1149,10 @@ namespace Step_Ana.NET
             sr.Close();
             if (dr != null)
             {
-                dr[1] = ctr;
-                dr[2] = code_ctr;
-                dr[3] = cmt_ctr;
-                dr[4] = nop_ctr;
+                dr[(int)FileClm_t.TotalStep] = ctr;
+                dr[(int)FileClm_t.FileCodeStep] = code_ctr;
+                dr[(int)FileClm_t.FileCmtStep] = cmt_ctr;
+                dr[(int)FileClm_t.FileNopStep] = nop_ctr;
             }
             return ctr;
         }

@@ -228,9 +228,9 @@ namespace Step_Ana.NET
             toolStripContainer1.TopToolStripPanel.Join(toolStrip2, 1);
             toolStripContainer1.TopToolStripPanel.Join(toolStrip1, 1);
 
-            // Zero marks no analysis in progress; Escape only changes the state while a root
+            // Normal marks no analysis in progress; Escape only changes the state while a root
             // analysis is running.
-            ProgressType = 0;
+            ProgressType = (int)ProgressType_t.normal;
 
             // ●チャートの基本情報を初期化
             ChartInit();
@@ -626,23 +626,23 @@ namespace Step_Ana.NET
 			string readdata;
 			// Cells 1 to 5 follow the AnaTable column order of source, header, line comment, block
 			// start and block end; reordering those columns breaks this mapping.
-			readdata = nowrow.Cells[1].Value.ToString();		// ソース
+			readdata = nowrow.Cells[(int)AnaClm_t.SrcExtension].Value.ToString();		// ソース
 			myAppSettings.SaveSettingFileSrc(readdata);
 			FileSrcExtension = readdata;
 			
-			readdata = nowrow.Cells[2].Value.ToString();		// ヘッダ
+			readdata = nowrow.Cells[(int)AnaClm_t.HeaderExtension].Value.ToString();		// ヘッダ
 			myAppSettings.SaveSettingFileHeader(readdata);
 			FileHeaderExtension = readdata;
 
-			readdata = nowrow.Cells[3].Value.ToString();		// 行コメント
+			readdata = nowrow.Cells[(int)AnaClm_t.LineCmt].Value.ToString();		// 行コメント
 			myAppSettings.SaveSettingLineCmt(readdata);
 			LineCmt = readdata;
 
-			readdata = nowrow.Cells[4].Value.ToString();		// ブロックコメント(s)
+			readdata = nowrow.Cells[(int)AnaClm_t.BlkCmt_S].Value.ToString();		// ブロックコメント(s)
 			myAppSettings.SaveSettingBlkCmt_s(readdata);
 			BlkCmt_s = readdata;
 
-			readdata = nowrow.Cells[5].Value.ToString();		// ブロックコメント(e)
+			readdata = nowrow.Cells[(int)AnaClm_t.BlkCmt_E].Value.ToString();		// ブロックコメント(e)
 			myAppSettings.SaveSettingBlkCmt_e(readdata);
 			BlkCmt_e = readdata;
 
