@@ -745,11 +745,11 @@ namespace Step_Ana.NET
                 // Each "|"-separated entry is used as a search pattern for Directory.GetFiles. For
                 // a single dropped file, only its extension is compared with the extension of the
                 // entry.
-                string[] vs = FileSrcExtension.Split('|');
+                string[] patterns = FileSrcExtension.Split('|');
 
                 extvalue = "ｿｰｽﾌｧｲﾙ";
         
-                foreach (var vst in vs) {
+                foreach (var pattern in patterns) {
                     // DoEvents lets the Esc handler set ProgressType to stop during the scan. Every
                     // loop level checks for this value and stops.
                     Application.DoEvents();
@@ -772,14 +772,14 @@ namespace Step_Ana.NET
                         if (Directory.Exists(filpth)) {
                             // The search covers all subfolders, so the whole tree under the
                             // dropped folder is registered.
-                            files = Directory.GetFiles(filpth, vst, System.IO.SearchOption.AllDirectories);
+                            files = Directory.GetFiles(filpth, pattern, System.IO.SearchOption.AllDirectories);
 
                         } else {
                             if(! File.Exists(filpth)) {
                                 continue;
                             }
 
-                            string ext1 = Path.GetExtension(vst);
+                            string ext1 = Path.GetExtension(pattern);
                             string ext2 = Path.GetExtension(filpth);
                             // The comparison ignores case, so "A.C" matches a "*.c" entry.
                             if(!ext1.Equals(ext2, StringComparison.OrdinalIgnoreCase)) {
@@ -803,14 +803,14 @@ namespace Step_Ana.NET
                                 continue;
                             }
 
-                            string proj1 = Path.GetFileName(file);
-                            string proj2 = File.GetLastWriteTime(file).ToString();
+                            string filename = Path.GetFileName(file);
+                            string filetime = File.GetLastWriteTime(file).ToString();
                             fi = new System.IO.FileInfo(file);
-                            string proj3 = fi.Length.ToString();
+                            string filesize = fi.Length.ToString();
 
                             // The total step count starts at "0", and the other count columns
                             // start at 0 as well, until the analysis fills them in.
-                            SetFileData(dTbl, proj1, proj2, proj3, extvalue, file, "0");
+                            SetFileData(dTbl, filename, filetime, filesize, extvalue, file, "0");
 
                             SrcCnt++;
                         }
@@ -819,11 +819,11 @@ namespace Step_Ana.NET
             }
 
             if (FileHeaderExtension != null) {
-                string[] vs = FileHeaderExtension.Split('|');
+                string[] patterns = FileHeaderExtension.Split('|');
 
                 extvalue = "ﾍｯﾀﾞﾌｧｲﾙ";
         
-                foreach (var vst in vs) {
+                foreach (var pattern in patterns) {
                     Application.DoEvents();
 
                     if (ProgressType == (int)ProgressType_t.stop) {
@@ -840,13 +840,13 @@ namespace Step_Ana.NET
                         }
 
                         if (Directory.Exists(filpth)) {
-                            files2 = Directory.GetFiles(filpth, vst, System.IO.SearchOption.AllDirectories);
+                            files2 = Directory.GetFiles(filpth, pattern, System.IO.SearchOption.AllDirectories);
                         } else {
                             if(! File.Exists(filpth)) {
                                 continue;
                             }
 
-                            string ext1 = Path.GetExtension(vst);
+                            string ext1 = Path.GetExtension(pattern);
                             string ext2 = Path.GetExtension(filpth);
                             if(!ext1.Equals(ext2, StringComparison.OrdinalIgnoreCase)) {
                                 continue;
@@ -868,12 +868,12 @@ namespace Step_Ana.NET
                                 continue;
                             }
 
-                            string proj1 = Path.GetFileName(file);
-                            string proj2 = File.GetLastWriteTime(file).ToString();
+                            string filename = Path.GetFileName(file);
+                            string filetime = File.GetLastWriteTime(file).ToString();
                             System.IO.FileInfo fi = new System.IO.FileInfo(file);
-                            string proj3 = fi.Length.ToString();
+                            string filesize = fi.Length.ToString();
 
-                            SetFileData(dTbl, proj1, proj2, proj3, extvalue, file, "0");
+                            SetFileData(dTbl, filename, filetime, filesize, extvalue, file, "0");
 
                             HeaderCnt++;
                         }
@@ -889,15 +889,13 @@ namespace Step_Ana.NET
 
             if (dTbl.Rows.Count == 0) {
                 // テーブル登録ファイル数が0
-                string str = string.Format("解析対象ﾌｧｲﾙがありません。");
-                MessageBox.Show(str);
+                MessageBox.Show("解析対象ﾌｧｲﾙがありません。");
 
                 ret = false;
 
             } else if(ProgressType == (int)ProgressType_t.stop) {
                 // ESC KEY Push
-                string str = string.Format("解析ﾌｧｲﾙ登録中断しました。（ESCキー押下検出）");
-                MessageBox.Show(str);
+                MessageBox.Show("解析ﾌｧｲﾙ登録中断しました。（ESCキー押下検出）");
 
                 ret = false;
 
@@ -1007,7 +1005,7 @@ namespace Step_Ana.NET
                                "0",
                                row1.Cells[(int)FileClm_t.TotalStep].Value.ToString(),
                                row1.Cells[(int)FileClm_t.FileCodeStep].Value.ToString(),
-                               ("0"),
+                               "0",
                                row1.Cells[(int)FileClm_t.FileCodeStep].Value.ToString(),
                                row1.Cells[(int)FileClm_t.Time].Value.ToString(),
                                "(ﾌｧｲﾙなし)",
@@ -1020,9 +1018,9 @@ namespace Step_Ana.NET
             }
 
             String comparepath;
-            bool samef;
+            bool samefile;
             foreach (DataGridViewRow row2 in File2GridView.Rows) {
-                samef = false;
+                samefile = false;
                 comparepath = row2.Cells[(int)FileClm_t.Path].Value.ToString().Substring(RootPath_File2Data.Length);
                 // The lookup goes through the grid rows bound to FileCmpTable, so a match depends
                 // on the grid already showing the rows added above. The search is linear, and only
@@ -1032,40 +1030,40 @@ namespace Step_Ana.NET
                         vf.Cells[(int)FileCmpClm_t.TotalStep2].Value = row2.Cells[(int)FileClm_t.TotalStep].Value.ToString();
                         // The unboxing casts need the cells to hold boxed ints. The differences
                         // are stored as absolute values; for example, 120 and 95 both give 25.
-                        int z1 = (int)vf.Cells[(int)FileCmpClm_t.TotalStep1].Value;
-                        int z2 = (int)row2.Cells[(int)FileClm_t.TotalStep].Value;
-                        if(z1 > z2) {
-                            vf.Cells[(int)FileCmpClm_t.TotalStepDiff].Value = (z1 - z2);
+                        int value1 = (int)vf.Cells[(int)FileCmpClm_t.TotalStep1].Value;
+                        int value2 = (int)row2.Cells[(int)FileClm_t.TotalStep].Value;
+                        if(value1 > value2) {
+                            vf.Cells[(int)FileCmpClm_t.TotalStepDiff].Value = (value1 - value2);
                         } else {
-                            vf.Cells[(int)FileCmpClm_t.TotalStepDiff].Value = (z2 - z1);
+                            vf.Cells[(int)FileCmpClm_t.TotalStepDiff].Value = (value2 - value1);
                         }
                         vf.Cells[(int)FileCmpClm_t.FileCodeStep2].Value = row2.Cells[(int)FileClm_t.FileCodeStep].Value.ToString();
-                        z1 = (int)vf.Cells[(int)FileCmpClm_t.FileCodeStep1].Value;
-                        z2 = (int)row2.Cells[(int)FileClm_t.FileCodeStep].Value;
-                        if(z1 > z2) {
-                            vf.Cells[(int)FileCmpClm_t.FileCodeStepDiff].Value = (z1 - z2);
+                        value1 = (int)vf.Cells[(int)FileCmpClm_t.FileCodeStep1].Value;
+                        value2 = (int)row2.Cells[(int)FileClm_t.FileCodeStep].Value;
+                        if(value1 > value2) {
+                            vf.Cells[(int)FileCmpClm_t.FileCodeStepDiff].Value = (value1 - value2);
                         } else {
-                            vf.Cells[(int)FileCmpClm_t.FileCodeStepDiff].Value = (z2 - z1);
+                            vf.Cells[(int)FileCmpClm_t.FileCodeStepDiff].Value = (value2 - value1);
                         }
                         vf.Cells[(int)FileCmpClm_t.Time2].Value = row2.Cells[(int)FileClm_t.Time].Value.ToString();
                         vf.Cells[(int)FileCmpClm_t.Size2].Value = row2.Cells[(int)FileClm_t.Size].Value.ToString();
-                        z1 = (int)vf.Cells[(int)FileCmpClm_t.Size1].Value;
-                        z2 = (int)row2.Cells[(int)FileClm_t.Size].Value;
-                        if(z1 > z2) {
-                            vf.Cells[(int)FileCmpClm_t.SizeDiff].Value = (z1 - z2);
+                        value1 = (int)vf.Cells[(int)FileCmpClm_t.Size1].Value;
+                        value2 = (int)row2.Cells[(int)FileClm_t.Size].Value;
+                        if(value1 > value2) {
+                            vf.Cells[(int)FileCmpClm_t.SizeDiff].Value = (value1 - value2);
                         } else {
-                            vf.Cells[(int)FileCmpClm_t.SizeDiff].Value = (z2 - z1);
+                            vf.Cells[(int)FileCmpClm_t.SizeDiff].Value = (value2 - value1);
                         }
                         vf.Cells[(int)FileCmpClm_t.RelativePath].Value = comparepath;
 
-                        samef              = true;
+                        samefile = true;
                         break;
                     }
                 }
 
                 // A file that appears only in list 2 is added with zeros on the list-1 side, and
                 // its differences are equal to its own values.
-                if (!samef) {
+                if (!samefile) {
                     SetFileCmpData(row2.Cells[(int)FileClm_t.Name].Value.ToString(),
                                    "0",
                                    row2.Cells[(int)FileClm_t.TotalStep].Value.ToString(),

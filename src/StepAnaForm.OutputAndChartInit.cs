@@ -29,11 +29,11 @@ namespace Step_Ana.NET
             int startRow = 3;
             int row = startRow;
             int col;
-            StringBuilder sbx = new StringBuilder();
-            sbx.Clear();
+            StringBuilder sbFileName = new StringBuilder();
+            sbFileName.Clear();
             int sameFileCount = 0;
             string oldFileName = "";
-            string al;
+            string lastColumn;
 
             // シート名設定
             xlsSheet.Name = sheetName;
@@ -51,7 +51,7 @@ namespace Step_Ana.NET
             // one per grid column. With 3 grid columns this gives 65 + 3 = 'D'. It yields a single
             // letter only.
             byte[] b = new byte[] { (byte)(65 + (dgv.ColumnCount - 1) + 1) };
-            al = ascii.GetString(b);  //カラム1つにつき1アルファベット
+            lastColumn = ascii.GetString(b);  //カラム1つにつき1アルファベット
 
             range = xlsSheet.Cells[row, 1];
             range.Value2 = "No.";
@@ -82,16 +82,16 @@ namespace Step_Ana.NET
                 range = xlsSheet.Cells[row, 1];
                 range.Value2 = String.Format("{0}", no++);
 
-                sbx.Clear();
+                sbFileName.Clear();
                 // Column 0 is the file name. Consecutive rows with the same name form one group,
                 // and the group's B cells are merged.
-                sbx.Append((String)(dgvRow.Cells[0].Value));
+                sbFileName.Append(dgvRow.Cells[0].Value);
 
                 // ファイル名出力
-                if (sbx.ToString() != oldFileName)
+                if (sbFileName.ToString() != oldFileName)
                 {
                     range = xlsSheet.Cells[row, 2];
-                    range.Value2 = sbx.ToString();
+                    range.Value2 = sbFileName.ToString();
 
                     if (sameFileCount > 1)
                     {
@@ -103,7 +103,7 @@ namespace Step_Ana.NET
                         range.Merge(Type.Missing);
                     }
 
-                    oldFileName = sbx.ToString();
+                    oldFileName = sbFileName.ToString();
                     // Starts counting a new group that has one row so far.
                     sameFileCount = 1;
                 }
@@ -158,14 +158,14 @@ namespace Step_Ana.NET
             {
                 // The border covers the header row through the last data row, from A to the last
                 // used column letter.
-                outStr = String.Format("A{0}:{1}{2}", startRow, al, row - 1);
+                outStr = String.Format("A{0}:{1}{2}", startRow, lastColumn, row - 1);
                 range = xlsSheet.get_Range(outStr, Type.Missing);
                 range.Borders.LineStyle = XlLineStyle.xlContinuous;
                 range.BorderAround2(Type.Missing, XlBorderWeight.xlMedium, XlColorIndex.xlColorIndexAutomatic, Type.Missing, Type.Missing);
             }
 
             // A～行列イメージ
-            outStr = String.Format("A:{0}", al);
+            outStr = String.Format("A:{0}", lastColumn);
             range = xlsSheet.get_Range(outStr, Type.Missing);
 
             // ColumnsのAutoFit()で横幅調整

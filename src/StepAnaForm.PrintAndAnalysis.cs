@@ -174,8 +174,8 @@ namespace Step_Ana.NET
             // Scale factors that fit the chart's on-screen pixel size into the margin box. For
             // example, a 1000x500 chart in an 800x1000 margin box gives 0.8 and 2.0, so both sides
             // are scaled by 0.8 to 800x400.
-            float aspect1 = (float)ev.MarginBounds.Width / (float)imageRect.Width;
-            float aspect2 = (float)ev.MarginBounds.Height / (float)imageRect.Height;
+            float aspect1 = (float)ev.MarginBounds.Width / imageRect.Width;
+            float aspect2 = (float)ev.MarginBounds.Height / imageRect.Height;
 
             // 画像の縦横比が維持されるように、表示サイズを計算する
             imageRect.Width = (int)(imageRect.Width * Math.Min(aspect1, aspect2));
@@ -229,8 +229,8 @@ namespace Step_Ana.NET
                 dg.Size.Width,
                 dg.Size.Height);
 
-            float aspect1 = (float)ev.MarginBounds.Width / (float)imageRect.Width;
-            float aspect2 = (float)ev.MarginBounds.Height / (float)imageRect.Height;
+            float aspect1 = (float)ev.MarginBounds.Width / imageRect.Width;
+            float aspect2 = (float)ev.MarginBounds.Height / imageRect.Height;
 
             // 画像の縦横比が維持されるように、表示サイズを計算する
             imageRect.Width = (int)(imageRect.Width * Math.Min(aspect1, aspect2));
@@ -252,11 +252,10 @@ namespace Step_Ana.NET
         /// <returns></returns>
         private static string GetApplicationDataPath()
         {
-            // This uses the per-user roaming ApplicationData folder, even though the variable name
-            // says common.
-            var commonAppData = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            // This uses the per-user roaming ApplicationData folder.
+            var appData = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             var dirPath = String.Format(@"{0}\{1}\{2}"
-                , commonAppData
+                , appData
                 , Application.CompanyName
                 , Application.ProductName);
             // Locking on the Application type makes the exists-then-create check run one caller at
@@ -399,7 +398,7 @@ namespace Step_Ana.NET
         // データグリッド選択行削除
         private bool Delete_SelectDataGridView(DataGridView dg)
         {
-            string messageText = String.Format("選択項目をリストから削除しますか？\n（解析対象から外します。ファイル自体は削除されません。）");
+            string messageText = "選択項目をリストから削除しますか？\n（解析対象から外します。ファイル自体は削除されません。）";
             var dialogResult = MessageBox.Show(messageText, "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
             if (dialogResult == DialogResult.OK)
             {
@@ -644,7 +643,7 @@ namespace Step_Ana.NET
                 {
                     richText.SaveFile(sfd.FileName, RichTextBoxStreamType.RichText);
 
-                    var messageText = String.Format(@"完了しました。ファイルを開きますか？" + "\n");
+                    var messageText = "完了しました。ファイルを開きますか？\n";
                     var dialogResult = MessageBox.Show(messageText, "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
                     if (dialogResult == DialogResult.OK)
                     {
@@ -706,7 +705,7 @@ namespace Step_Ana.NET
                 return;
             }
 
-            var messageText1 = String.Format("下記に指定されているパスを解析して比較を実行しますか？\n（※各ページの登録データは一旦削除されます。）");
+            var messageText1 = "下記に指定されているパスを解析して比較を実行しますか？\n（※各ページの登録データは一旦削除されます。）";
             var dialogResult1 = MessageBox.Show(messageText1, "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
             if (dialogResult1 == DialogResult.OK)
             {
@@ -1032,7 +1031,7 @@ namespace Step_Ana.NET
             Regex regex_cmt_e)
         {
             // ファイル内容は設定の文字コードで読み込む
-            StreamReader sr = new StreamReader(@filepath, Encoding.GetEncoding((int)myAppSettings.ファイルの文字コード));
+            StreamReader sr = new StreamReader(filepath, Encoding.GetEncoding((int)myAppSettings.ファイルの文字コード));
 
             String t;
             // 総ステップ数（行単位）

@@ -793,7 +793,7 @@ namespace Step_Ana.NET
 			string path = "http://softhelp.example/step_ana/menu/download/index.html";
 
 			// update messageboxtype
-			string dispmsg = string.Format("最新版ダウンロードページを開きますか？");
+			string dispmsg = "最新版ダウンロードページを開きますか？";
 			DialogResult result = MessageBox.Show(dispmsg, "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
 			if (result == DialogResult.OK)
 			{
