@@ -319,7 +319,7 @@ namespace Step_Ana.NET
             {
                 sb.AppendLine(string.Join(",", dgvRow.Cells.Cast<DataGridViewCell>().Select(c => field(c.Value))));
             }
-            File.WriteAllText(path, sb.ToString(), Encoding.GetEncoding(932));
+            File.WriteAllText(path, sb.ToString(), Encoding.GetEncoding((int)Encoding_t.日本語_ｼﾌﾄ_JIS));
         }
 
         // 表示ページのチャート画像をPNG形式で保存
@@ -385,7 +385,7 @@ namespace Step_Ana.NET
             cbx.Items.Add("ｿｰｽﾌｧｲﾙのみ");
             cbx.Items.Add("ﾍｯﾀﾞﾌｧｲﾙのみ");
 
-            cbx.SelectedIndex = 0;
+            cbx.SelectedIndex = (int)ChartFileType_t.All;
 
         }
 
@@ -468,16 +468,16 @@ namespace Step_Ana.NET
                 comboBoxTab1_ChartType.Items.Add(CT);
                 comboBoxTab2_ChartType.Items.Add(CT);
             }
-            comboBoxTab1_ChartType.SelectedIndex = 0;
+            comboBoxTab1_ChartType.SelectedIndex = (int)ChartType_t.積み上げ横棒グラフ;
             // The second tab opens with the next chart type along from the first tab's default.
-            comboBoxTab2_ChartType.SelectedIndex = 1;
+            comboBoxTab2_ChartType.SelectedIndex = (int)ChartType_t.積み上げ縦棒グラフ;
 
             // ｸﾞﾗﾌのタイプ（注目項目比較タブ）
             foreach (ChartCmpType_t CCT in Enum.GetValues(typeof(ChartCmpType_t)))
             {
                 comboBoxTabCmp_ChartType.Items.Add(CCT);
             }
-            comboBoxTabCmp_ChartType.SelectedIndex = 1;
+            comboBoxTabCmp_ChartType.SelectedIndex = (int)ChartCmpType_t.縦棒グラフ;
 
             // 描画ｽﾀｲﾙの設定（全タブ）
             foreach (DrawingStyle_t DS in Enum.GetValues(typeof(DrawingStyle_t)))
@@ -486,9 +486,9 @@ namespace Step_Ana.NET
                 comboBoxTab2_DrawingStyle.Items.Add(DS);
                 comboBoxTabCmp_DrawingStyle.Items.Add(DS);
             }
-            comboBoxTab1_DrawingStyle.SelectedIndex = 0;
-            comboBoxTab2_DrawingStyle.SelectedIndex = 4;
-            comboBoxTabCmp_DrawingStyle.SelectedIndex = 0;
+            comboBoxTab1_DrawingStyle.SelectedIndex = (int)DrawingStyle_t.Default;
+            comboBoxTab2_DrawingStyle.SelectedIndex = (int)DrawingStyle_t.LightToDark;
+            comboBoxTabCmp_DrawingStyle.SelectedIndex = (int)DrawingStyle_t.Default;
 
             // 凡例の位置設定（全タブ）
             foreach (Docking DK in Enum.GetValues(typeof(Docking)))
@@ -509,9 +509,9 @@ namespace Step_Ana.NET
                 comboBoxTab2_PageOrientation.Items.Add(POT);
                 comboBoxTabCmp_PageOrientation.Items.Add(POT);
             }
-            comboBoxTab1_PageOrientation.SelectedIndex = 0;
-            comboBoxTab2_PageOrientation.SelectedIndex = 0;
-            comboBoxTabCmp_PageOrientation.SelectedIndex = 0;
+            comboBoxTab1_PageOrientation.SelectedIndex = (int)PageOrientation_t.縦方向;
+            comboBoxTab2_PageOrientation.SelectedIndex = (int)PageOrientation_t.縦方向;
+            comboBoxTabCmp_PageOrientation.SelectedIndex = (int)PageOrientation_t.縦方向;
 
             // チェックボックスの設定（全タブ）
             checkBox_Tab1Enable3D.Checked = true;

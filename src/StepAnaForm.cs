@@ -252,8 +252,8 @@ namespace Step_Ana.NET
             string infoPath = Application.StartupPath + @"\" + "appinfo.dat";
             if (File.Exists(infoPath))
             {
-                // Code page 932 is Shift_JIS, the encoding the info file is read with.
-                StreamReader infoSr = new StreamReader(infoPath, Encoding.GetEncoding(932));
+                // The info file is read as Shift_JIS.
+                StreamReader infoSr = new StreamReader(infoPath, Encoding.GetEncoding((int)Encoding_t.日本語_ｼﾌﾄ_JIS));
                 string infoline;
                 while ((infoline = infoSr.ReadLine()) != null)
                 {
