@@ -386,7 +386,7 @@ namespace Step_Ana.NET
             // 
             this.groupBoxTabCmp_FileOut.Controls.Add(this.label19);
             this.groupBoxTabCmp_FileOut.Controls.Add(this.label_TabCmpChartSize);
-            this.groupBoxTabCmp_FileOut.Controls.Add(this.buttonTabCmp_OutputExcel_Click);
+            this.groupBoxTabCmp_FileOut.Controls.Add(this.buttonTabCmp_OutputExcel);
             this.groupBoxTabCmp_FileOut.Location = new System.Drawing.Point(184, 3);
             this.groupBoxTabCmp_FileOut.Name = "groupBoxTabCmp_FileOut";
             this.groupBoxTabCmp_FileOut.Size = new System.Drawing.Size(141, 110);
@@ -413,15 +413,15 @@ namespace Step_Ana.NET
             this.label_TabCmpChartSize.TabIndex = 18;
             this.label_TabCmpChartSize.Text = "Width, Height";
             // 
-            // buttonTabCmp_OutputExcel_Click
+            // buttonTabCmp_OutputExcel
             // 
-            this.buttonTabCmp_OutputExcel_Click.Location = new System.Drawing.Point(6, 19);
-            this.buttonTabCmp_OutputExcel_Click.Name = "buttonTabCmp_OutputExcel_Click";
-            this.buttonTabCmp_OutputExcel_Click.Size = new System.Drawing.Size(129, 23);
-            this.buttonTabCmp_OutputExcel_Click.TabIndex = 17;
-            this.buttonTabCmp_OutputExcel_Click.Text = "EXCELファイル出力";
-            this.buttonTabCmp_OutputExcel_Click.UseVisualStyleBackColor = true;
-            this.buttonTabCmp_OutputExcel_Click.Click += new System.EventHandler(this.buttonTabCmp_OutputExcel_Click_Click);
+            this.buttonTabCmp_OutputExcel.Location = new System.Drawing.Point(6, 19);
+            this.buttonTabCmp_OutputExcel.Name = "buttonTabCmp_OutputExcel";
+            this.buttonTabCmp_OutputExcel.Size = new System.Drawing.Size(129, 23);
+            this.buttonTabCmp_OutputExcel.TabIndex = 17;
+            this.buttonTabCmp_OutputExcel.Text = "EXCELファイル出力";
+            this.buttonTabCmp_OutputExcel.UseVisualStyleBackColor = true;
+            this.buttonTabCmp_OutputExcel.Click += new System.EventHandler(this.buttonTabCmp_OutputExcel_Click);
             // 
             // groupBoxTabCmp_Filter
             // 

@@ -158,7 +158,7 @@ namespace Step_Ana.NET
             this.groupBoxTabCmp_FileOut = new System.Windows.Forms.GroupBox();
             this.label19 = new System.Windows.Forms.Label();
             this.label_TabCmpChartSize = new System.Windows.Forms.Label();
-            this.buttonTabCmp_OutputExcel_Click = new System.Windows.Forms.Button();
+            this.buttonTabCmp_OutputExcel = new System.Windows.Forms.Button();
             this.groupBoxTabCmp_Filter = new System.Windows.Forms.GroupBox();
             this.button_TabCmpUpdate = new System.Windows.Forms.Button();
             this.numericUpDownTabCmp = new System.Windows.Forms.NumericUpDown();
@@ -1063,7 +1063,7 @@ namespace Step_Ana.NET
         private System.Windows.Forms.GroupBox groupBoxTabCmp_FileOut;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.Label label_TabCmpChartSize;
-        private System.Windows.Forms.Button buttonTabCmp_OutputExcel_Click;
+        private System.Windows.Forms.Button buttonTabCmp_OutputExcel;
         private System.Windows.Forms.GroupBox groupBoxTabCmp_Filter;
         private System.Windows.Forms.Button button_TabCmpUpdate;
         private System.Windows.Forms.NumericUpDown numericUpDownTabCmp;

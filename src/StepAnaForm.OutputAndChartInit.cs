@@ -195,7 +195,7 @@ namespace Step_Ana.NET
         }
 
         // EXCELファイル出力（比較ページ）
-        private void buttonTabCmp_OutputExcel_Click_Click(object sender, EventArgs e)
+        private void buttonTabCmp_OutputExcel_Click(object sender, EventArgs e)
         {
             OutputExcelCom(FileCmpGridView, chartTabCmp_Left, tabPageCmp.Text);
         }
@@ -213,7 +213,7 @@ namespace Step_Ana.NET
                     if (buttonTab2_OutputExcel.Enabled) buttonTab2_OutputExcel_Click(sender, e);
                     break;
                 case (int)(TabPage_t.CmpPage):		// 比較ページ
-                    if (buttonTabCmp_OutputExcel_Click.Enabled) buttonTabCmp_OutputExcel_Click_Click(sender, e);
+                    if (buttonTabCmp_OutputExcel.Enabled) buttonTabCmp_OutputExcel_Click(sender, e);
                     break;
                 default:
                     MessageBox.Show("本機能対象外のページです。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);

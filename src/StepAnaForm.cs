@@ -705,7 +705,7 @@ namespace Step_Ana.NET
 			// エクセル出力
 			ToolTip1.SetToolTip(this.buttonTab1_OutputExcel, "リストの内容とチャート画像をEXCEL形式で保存します。");
 			ToolTip1.SetToolTip(this.buttonTab2_OutputExcel, "リストの内容とチャート画像をEXCEL形式で保存します。");
-			ToolTip1.SetToolTip(this.buttonTabCmp_OutputExcel_Click, "リストの内容とチャート画像をEXCEL形式で保存します。");
+			ToolTip1.SetToolTip(this.buttonTabCmp_OutputExcel, "リストの内容とチャート画像をEXCEL形式で保存します。");
 
 			// 検索機能表示
 			ToolTip1.SetToolTip(this.richTextBox_GrepPage1,	"該当行でエディタを開く場合は「F5」を押下、またはダブルクリック");
