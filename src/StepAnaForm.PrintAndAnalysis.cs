@@ -528,7 +528,8 @@ namespace Step_Ana.NET
             {
                 // A listed file that was moved or deleted since cannot be read. The message names
                 // it, and the form is enabled again below as after a normal listing.
-                MessageBox.Show(String.Format("ファイルを読み込めませんでした。\n{0}\n", filepath));
+                var messageText = String.Format("ファイルを読み込めませんでした。\n{0}\n", filepath);
+                MessageBox.Show(messageText);
             }
             this.Enabled = true;
             toolStripLabel.Text = "";
